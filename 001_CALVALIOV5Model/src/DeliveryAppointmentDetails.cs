@@ -1,0 +1,134 @@
+using System.Text;
+using System.Net.Mail;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using Newtonsoft.Json.Serialization;
+using Newtonsoft.Json.Linq;
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Dynamic;
+using System.Linq;
+using System.Linq.Expressions;
+using System.Runtime.Serialization;
+using System.ComponentModel.DataAnnotations;
+using Formatting = Newtonsoft.Json.Formatting;
+
+namespace CALVALIO.V5.Model
+{
+    /// <summary>
+    /// Will be populated only if Delivery Appointment is requested and has been confirmed
+    /// </summary>
+    [DataContract(Name = "DeliveryAppointmentDetails")]
+    public class DeliveryAppointmentDetails : IValidatableObject
+    {
+        
+
+        
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="DeliveryAppointmentDetails" /> class.
+        /// </summary>
+        /// <param name="end">end.</param>
+        /// <param name="start">start.</param>
+        public DeliveryAppointmentDetails(DateTime end = default, DateTime start = default)
+        {
+
+            // Both times are always flagged. A default DateTime is DateTime.MinValue, which
+            // EmitDefaultValue=false omits. Start and End are not compared, so End may precede
+            // Start.
+            this._End = end;
+            _flagEnd = true;
+            this._Start = start;
+            _flagStart = true;
+        }
+
+        /// <summary>
+        /// Gets or Sets End
+        /// </summary>
+        [DataMember(Name="end", EmitDefaultValue=false)]
+        public DateTime End
+        {
+            get{ return _End;}
+            // Any assignment marks End as set, and the flag is never reset.
+            set
+            {
+                _End = value;
+                _flagEnd = true;
+            }
+        }
+
+        /// <summary>
+        /// Returns true if End has been set and should be serialized.
+        /// </summary>
+        /// <returns>Boolean</returns>
+        public bool ShouldSerializeEnd()
+        {
+            // Newtonsoft matches this method to End by name; rename both together.
+            return _flagEnd;
+        }
+        private DateTime _End;
+		private bool _flagEnd;
+
+        /// <summary>
+        /// Gets or Sets Start
+        /// </summary>
+        [DataMember(Name="start", EmitDefaultValue=false)]
+        public DateTime Start
+        {
+            get{ return _Start;}
+            set
+            {
+                _Start = value;
+                _flagStart = true;
+            }
+        }
+
+        /// <summary>
+        /// Returns true if Start has been set and should be serialized.
+        /// </summary>
+        /// <returns>Boolean</returns>
+        public bool ShouldSerializeStart()
+        {
+            return _flagStart;
+        }
+        private DateTime _Start;
+		private bool _flagStart;
+
+        /// <summary>
+        /// Returns the string presentation of the object
+        /// </summary>
+        /// <returns>String presentation of the object</returns>
+        public override string ToString()
+        {
+            var sb = new StringBuilder();
+            sb.Append("class DeliveryAppointmentDetails {\n");
+            // DateTime values print in the current culture's format.
+            sb.Append("  End: ").Append(End).Append("\n");
+            sb.Append("  Start: ").Append(Start).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
+        }
+  
+        /// <summary>
+        /// Returns the JSON string presentation of the object
+        /// </summary>
+        /// <returns>JSON string presentation of the object</returns>
+        public virtual string ToJson()
+        {
+            return JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <param name="validationContext">Validation context</param>
+        /// <returns>Validation Result</returns>
+        IEnumerable<System.ComponentModel.DataAnnotations.ValidationResult> IValidatableObject.Validate(ValidationContext validationContext)
+        {
+            // Always empty, so validation never rejects an appointment.
+            yield break;
+        }
+    }
+
+}
