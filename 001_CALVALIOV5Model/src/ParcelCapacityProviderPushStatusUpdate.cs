@@ -8,7 +8,7 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using System.ComponentModel.DataAnnotations;
 using FileParameter = CALVALIO.V5.Client.FileParameter;
-using SwaggerDateConverter = CALVALIO.V5.Client.SwaggerDateConverter;
+using SwaggerDateConverter = CALVALIO.V5.Client.OpenAPIDateConverter;
 
 namespace CALVALIO.V5.Model
 {
