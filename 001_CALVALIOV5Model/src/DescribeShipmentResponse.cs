@@ -43,7 +43,7 @@ namespace CALVALIO.V5.Model
         /// <param name="routeInfo">routeInfo.</param>
         /// <param name="relatedShipments">This list is filled with parent&#x2F;child shipments of this shipment..</param>
         /// <param name="shipmentShareLink">shipmentShareLink.</param>
-        public DescribeShipmentResponse(List<CustomAttribute> attributes = default, List<AccessGroup> accessGroups = default, DateTime createdDateTime = default, List<TrackedShipmentCost> costs = default, List<TrackedShipmentContent> contents = default, List<TrackedShipmentEvent> events = default, Guid id = default, List<LogisticsIdentifier> identifiers = default, DateTime lastModifiedDateTime = default, ShipmentPlan plan = default, List<Message> problems = default, ShipmentRouteInfo routeInfo = default, List<SimpleTrackedShipment> relatedShipments = default, string shipmentShareLink = default)
+        public DescribeShipmentResponse(List<CustomAttribute> attributes = default, List<AccessGroup> accessGroups = default, DateTime createdDateTime = default, List<TrackedShipmentCost> costs = default, List<ShipmentContent> contents = default, List<TrackedShipmentEvent> events = default, Guid id = default, List<LogisticsIdentifier> identifiers = default, DateTime lastModifiedDateTime = default, ShipmentPlan plan = default, List<Message> problems = default, ShipmentRouteInfo routeInfo = default, List<SimpleTrackedShipment> relatedShipments = default, string shipmentShareLink = default)
         {
 
             // Lists are stored by reference, not copied, so changes the caller makes afterwards
@@ -230,7 +230,7 @@ namespace CALVALIO.V5.Model
         /// Gets or Sets Contents
         /// </summary>
         [DataMember(Name="contents", EmitDefaultValue=false)]
-        public List<TrackedShipmentContent> Contents
+        public List<ShipmentContent> Contents
         {
             get{ return _Contents;}
             set
@@ -248,7 +248,7 @@ namespace CALVALIO.V5.Model
         {
             return _flagContents;
         }
-        private List<TrackedShipmentContent> _Contents;
+        private List<ShipmentContent> _Contents;
 		private bool _flagContents;
 
         /// <summary>

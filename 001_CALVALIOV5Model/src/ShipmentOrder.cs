@@ -26,7 +26,7 @@ namespace CALVALIO.V5.Model
     public class ShipmentOrder : IValidatableObject
     {
 
-        private List<AdditionalOrderIdentifier> _AdditionalIdentifiers;
+        private List<InventoryOrderIdentifier> _AdditionalIdentifiers;
         private bool _flagAdditionalIdentifiers;
 
         private OrderArrivalStatus _DeliveryEstimateStatus;
@@ -59,7 +59,7 @@ namespace CALVALIO.V5.Model
         /// <summary>
         /// Initializes a new instance of the <see cref="ShipmentOrder" /> class.
         /// </summary>
-        public ShipmentOrder(List<AdditionalOrderIdentifier> additionalIdentifiers = default, OrderArrivalStatus deliveryEstimateStatus = default, DateTime deliveryEstimateDateTime = default, string id = default, OrderIdentifier identifier = default, DateTime launchDateTime = default, OffsetDateTimeWindow originalDeliveryDateTimeWindow = default, OrderSupplier supplier = default, OffsetDateTimeWindow supplierReadyDateTimeWindow = default, List<OrderTag> tags = default)
+        public ShipmentOrder(List<InventoryOrderIdentifier> additionalIdentifiers = default, OrderArrivalStatus deliveryEstimateStatus = default, DateTime deliveryEstimateDateTime = default, string id = default, OrderIdentifier identifier = default, DateTime launchDateTime = default, OffsetDateTimeWindow originalDeliveryDateTimeWindow = default, OrderSupplier supplier = default, OffsetDateTimeWindow supplierReadyDateTimeWindow = default, List<OrderTag> tags = default)
         {
             _AdditionalIdentifiers = additionalIdentifiers;
             if (AdditionalIdentifiers != null)
@@ -98,7 +98,7 @@ namespace CALVALIO.V5.Model
         /// </summary>
         /// <value>Secondary Identifiers for the Order.</value>
         [DataMember(Name = "additionalIdentifiers", EmitDefaultValue = false)]
-        public List<AdditionalOrderIdentifier> AdditionalIdentifiers
+        public List<InventoryOrderIdentifier> AdditionalIdentifiers
         {
             get
             {

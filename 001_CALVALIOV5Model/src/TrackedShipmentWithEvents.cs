@@ -29,7 +29,7 @@ namespace CALVALIO.V5.Model
         private bool _flagCreatedDateTime;
         private List<TrackedShipmentCost> _Costs;
         private bool _flagCosts;
-        private List<TrackedShipmentContent> _Contents;
+        private List<ShipmentContent> _Contents;
         private bool _flagContents;
         private List<TrackedShipmentEvent> _Events;
         private bool _flagEvents;
@@ -64,7 +64,7 @@ namespace CALVALIO.V5.Model
         /// <param name="routeInfo">routeInfo.</param>
         /// <param name="relatedShipments">Additional tracked shipments that are deemed to be related to the current shipment.</param>
         /// <param name="shipmentShareLink">If this is a shareable shipment, this property holds the default drametro sharing link. **Important:** This property is ONLY to indicate existence of a share link. In any case, you should use the sharing endpoint to actually generate a valid and authenticated URL to the share!).</param>
-        public TrackedShipmentWithEvents(List<CustomAttribute> attributes = default(List<CustomAttribute>), List<AccessGroup> accessGroups = default(List<AccessGroup>), DateTime createdDateTime = default(DateTime), List<TrackedShipmentCost> costs = default(List<TrackedShipmentCost>), List<TrackedShipmentContent> contents = default(List<TrackedShipmentContent>), List<TrackedShipmentEvent> events = default(List<TrackedShipmentEvent>), Guid id = default(Guid), List<LogisticsIdentifier> identifiers = default(List<LogisticsIdentifier>), DateTime lastModifiedDateTime = default(DateTime), ShipmentPlan plan = default(ShipmentPlan), ShipmentRouteInfo routeInfo = default(ShipmentRouteInfo), List<SimpleTrackedShipment> relatedShipments = default(List<SimpleTrackedShipment>), string shipmentShareLink = default(string))
+        public TrackedShipmentWithEvents(List<CustomAttribute> attributes = default(List<CustomAttribute>), List<AccessGroup> accessGroups = default(List<AccessGroup>), DateTime createdDateTime = default(DateTime), List<TrackedShipmentCost> costs = default(List<TrackedShipmentCost>), List<ShipmentContent> contents = default(List<ShipmentContent>), List<TrackedShipmentEvent> events = default(List<TrackedShipmentEvent>), Guid id = default(Guid), List<LogisticsIdentifier> identifiers = default(List<LogisticsIdentifier>), DateTime lastModifiedDateTime = default(DateTime), ShipmentPlan plan = default(ShipmentPlan), ShipmentRouteInfo routeInfo = default(ShipmentRouteInfo), List<SimpleTrackedShipment> relatedShipments = default(List<SimpleTrackedShipment>), string shipmentShareLink = default(string))
         {
             // Lists and objects go straight to their fields, so a null argument leaves them
             // unflagged. A non-null list is kept by reference, not copied.
@@ -202,7 +202,7 @@ namespace CALVALIO.V5.Model
         /// Gets or Sets Contents
         /// </summary>
         [DataMember(Name = "contents", EmitDefaultValue = false)]
-        public List<TrackedShipmentContent> Contents
+        public List<ShipmentContent> Contents
         {
             get { return _Contents; }
             set { _Contents = value; _flagContents = true; }

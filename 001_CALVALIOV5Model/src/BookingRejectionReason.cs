@@ -1,0 +1,27 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+using System.Runtime.Serialization;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using Newtonsoft.Json.Linq;
+namespace CALVALIO.V5.Model
+{
+    /// <summary>
+    /// Represents an enumerated list of reasons that can explain the rejection of a Booking request.
+    /// </summary>
+    /// <value>Represents an enumerated list of reasons that can explain the rejection of a Booking request.</value>
+    [JsonConverter(typeof(StringEnumConverter))]
+    public enum BookingRejectionReason
+    {
+        /// <summary>
+        /// Enum UnknownDefaultOpenApi for value: unknown_default_open_api
+        /// </summary>
+        [EnumMember(Value = "unknown_default_open_api")]
+        UnknownDefaultOpenApi = 1,
+        /// <summary>
+        /// Enum Unknown for value: unknown
+        /// </summary>
+        [EnumMember(Value = "unknown")]
+        Unknown = 2
+    }
+}
