@@ -7,7 +7,6 @@ using System.Runtime.Serialization;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using System.ComponentModel.DataAnnotations;
-using CALVALIO.V5.Converters;
 using FileParameter = CALVALIO.V5.Client.FileParameter;
 using OpenAPIDateConverter = CALVALIO.V5.Client.OpenAPIDateConverter;
 

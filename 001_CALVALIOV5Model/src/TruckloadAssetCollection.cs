@@ -7,7 +7,6 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
-using CALVALIO.Client.Model;
 using CALVALIO.V5.Model;
 using CALVALIO.V5.Client;
 

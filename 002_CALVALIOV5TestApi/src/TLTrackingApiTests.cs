@@ -2,7 +2,6 @@ using System;
 using Xunit;
 
 using CALVALIO.V5.Api;
-using CALVALIO.V5.Factory;
 using CALVALIO.V5.Model;
 
 namespace CALVALIO.V5.Test.Api

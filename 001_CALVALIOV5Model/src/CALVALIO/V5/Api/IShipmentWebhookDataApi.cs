@@ -1,0 +1,9 @@
+namespace CALVALIO.V5.Api
+{
+    /// <summary>
+    /// All operations of ShipmentWebhookDataApi, synchronous and asynchronous.
+    /// </summary>
+    public interface IShipmentWebhookDataApi : IShipmentWebhookDataApiSync, IShipmentWebhookDataApiAsync
+    {
+    }
+}
