@@ -300,7 +300,9 @@ namespace CALVALIO.V5.Model
                     return OtherAccessorialCode.FromJson(JObject.Load(reader).ToString(Formatting.None));
                 case JsonToken.StartArray:
                     return OtherAccessorialCode.FromJson(JArray.Load(reader).ToString(Formatting.None));
-                // Any other token, including null, strings and numbers, yields null without trying
+                case JsonToken.String:
+                    return OtherAccessorialCode.FromJson(JToken.Load(reader).ToString(Formatting.None));
+                // Any other token, including null and numbers, yields null without trying
                 // the candidate types.
                 default:
                     return null;
