@@ -2,6 +2,7 @@ using System;
 using Xunit;
 
 using CALVALIO.V5.Api;
+using CALVALIO.V5.Client;
 using CALVALIO.V5.Model;
 
 namespace CALVALIO.V5.Test.Api
@@ -46,6 +47,19 @@ namespace CALVALIO.V5.Test.Api
         [Fact]
         public void GetServicesappointmentsv1sitecodesTest()
         {
+            // The site entries carry no fields in this model, so only their number is checked.
+            using var server = new LoopbackListener();
+            server.Respond(200, "{\"status\":\"SUCCESS\",\"sites\":[{},{}]}");
+            var api = new SiteCodesApi(new Configuration { BasePath = server.BaseUrl });
+
+            SiteCodeListResponse result = api.GetServicesappointmentsv1sitecodes();
+
+            LoopbackRequest request = server.Requests[0];
+            Assert.Equal("GET", request.Method);
+            Assert.Equal("/services/appointments/v1/sitecodes", request.Path);
+            Assert.Empty(request.Query);
+            Assert.Equal("SUCCESS", result.Status);
+            Assert.Equal(2, result.Sites.Count);
         }
     }
 }

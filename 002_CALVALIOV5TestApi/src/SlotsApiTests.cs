@@ -1,7 +1,9 @@
 using System;
+using Newtonsoft.Json.Linq;
 using Xunit;
 
 using CALVALIO.V5.Api;
+using CALVALIO.V5.Client;
 using CALVALIO.V5.Model;
 
 namespace CALVALIO.V5.Test.Api
@@ -47,6 +49,19 @@ namespace CALVALIO.V5.Test.Api
         [Fact]
         public void PostServicesappointmentsv1slotsTest()
         {
+            // SlotRequestSchema has no fields, so the body is an empty JSON object.
+            using var server = new LoopbackListener();
+            server.Respond(200, "{\"status\":\"SUCCESS\"}");
+            var api = new SlotsApi(new Configuration { BasePath = server.BaseUrl });
+
+            SlotsResponse result = api.PostServicesappointmentsv1slots(new SlotRequestSchema());
+
+            LoopbackRequest request = server.Requests[0];
+            Assert.Equal("POST", request.Method);
+            Assert.Equal("/services/appointments/v1/slots", request.Path);
+            Assert.Empty(request.Query);
+            Assert.Empty(JObject.Parse(request.Body));
+            Assert.Equal("SUCCESS", result.Status);
         }
     }
 }
