@@ -84,7 +84,7 @@ namespace CALVALIO.V5.Client
             request.AlwaysMultipartFormData = contentType.StartsWith("multipart/form-data", StringComparison.OrdinalIgnoreCase);
             if (options.Data != null)
             {
-                request.AddStringBody(JsonConvert.SerializeObject(options.Data, SerializerSettings), contentType);
+                request.AddStringBody(options.Data as string ?? JsonConvert.SerializeObject(options.Data, SerializerSettings), contentType);
             }
             return request;
         }

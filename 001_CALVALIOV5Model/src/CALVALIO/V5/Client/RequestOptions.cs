@@ -33,7 +33,7 @@ namespace CALVALIO.V5.Client
         public Multimap<string, FileParameter> FileParameters { get; set; } = new Multimap<string, FileParameter>();
 
         /// <summary>
-        /// Gets or sets the body, written as JSON.
+        /// Gets or sets the body, written as JSON; a string is sent as it is (JSON text already).
         /// </summary>
         public object Data { get; set; }
 
