@@ -20,6 +20,13 @@ namespace CALVALIO.V5.Model
         /// </summary>
         public Bol(string function = "Create", bool isTest = default(bool), DateTime requestedPickupDate = default(DateTime), RequestorRoleCode? requestorRole = default(RequestorRoleCode?), string specialInstructions = default(string))
         {
+            this._Function = function;
+            if (this.Function != null)
+            {
+                this._flagFunction = true;
+            }
+            this._IsTest = isTest;
+            this._flagIsTest = true;
             // DateTime cannot be null, so the pickup date is always flagged, yet a
             // default(DateTime) value is still dropped because EmitDefaultValue = false.
             this._RequestedPickupDate = requestedPickupDate;
