@@ -146,7 +146,7 @@ namespace CALVALIO.V5.Api
         {
             // Only the response data is returned, so the status code and headers are discarded.
             // Use QueryImagesWithHttpInfo when those are needed.
-            CALVALIO.V5.Client.ApiResponse<MultiModalImageReference> localVarResponse = QueryImagesWithHttpInfo(multiModalImageQuery);
+            CALVALIO.V5.Client.ApiResponse<MultiModalImageReference> localVarResponse = QueryImagesWithHttpInfo(multiModalImageQuery, operationIndex);
             return localVarResponse.Data;
         }
 
