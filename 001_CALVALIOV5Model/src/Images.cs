@@ -105,6 +105,12 @@ namespace CALVALIO.V5.Model
             // empty object.
             if (Email != null)
                 _flagEmail = true;
+            _IncludeBol = includeBol;
+            if (includeBol)
+                _flagIncludeBol = true;
+            _IncludeShippingLabels = includeShippingLabels;
+            if (includeShippingLabels)
+                _flagIncludeShippingLabels = true;
             _ShippingLabels = shippingLabels;
             if (ShippingLabels != null)
                 _flagShippingLabels = true;
