@@ -134,8 +134,7 @@ namespace CALVALIO.V5.Model
         /// </summary>
         private int _StopNumber;
         /// <summary>
-        /// The constructor always raises this flag, so stopNumber depends only on the default-value
-        /// rule.
+        /// The constructor always raises this flag, so stopNumber is always written, 0 included.
         /// </summary>
         private bool _flagStopNumber;
         /// <summary>
@@ -198,9 +197,8 @@ namespace CALVALIO.V5.Model
             {
                 _flagStopName = true;
             }
-            // Flagged unconditionally. Because 0 is the int default and EmitDefaultValue=false
-            // applies, an origin stop numbered 0 writes no "stopNumber" key, while stop 1 and
-            // above are written.
+            // Flagged unconditionally. EmitDefaultValue=true applies, so an origin stop numbered 0
+            // writes its "stopNumber" key like stop 1 and above.
             _StopNumber = stopNumber;
             _flagStopNumber = true;
             // Assigned after _StopNumber, but the order has no effect here. The flag follows the
@@ -462,7 +460,7 @@ namespace CALVALIO.V5.Model
         /// The sequence number of the stop starting at 0 for the origin, 1 for the next stop, etc. through the destination.  The numbers on all stops on the shipment should follow sequentially with no gaps.
         /// </summary>
         /// <value>The sequence number of the stop starting at 0 for the origin, 1 for the next stop, etc. through the destination.  The numbers on all stops on the shipment should follow sequentially with no gaps.</value>
-        [DataMember(Name="stopNumber", EmitDefaultValue=false)]
+        [DataMember(Name="stopNumber", EmitDefaultValue=true)]
         public int StopNumber
         {
             get
@@ -472,7 +470,7 @@ namespace CALVALIO.V5.Model
             set
             {
                 // No range or sequence check is made. Negative numbers and gaps are stored as
-                // given. Writing 0 flags the member but yields no key.
+                // given. Writing 0 flags the member and yields a key.
                 _StopNumber = value;
                 _flagStopNumber = true;
             }
@@ -484,7 +482,7 @@ namespace CALVALIO.V5.Model
         /// <returns>true if StopNumber has been set; false otherwise</returns>
         public bool ShouldSerializeStopNumber()
         {
-            // True on every constructed stop, so only the value 0 hides stopNumber from the JSON.
+            // True on every constructed stop, so stopNumber appears in the JSON, 0 included.
             return _flagStopNumber;
         }
                 /// <summary>
@@ -523,7 +521,7 @@ namespace CALVALIO.V5.Model
         public override string ToString()
         {
             // For debugging only. Lists print as type names, and value types print even when the
-            // JSON would omit them (StopNumber 0, an empty Uuid).
+            // JSON would omit them (an empty Uuid).
             StringBuilder sb = new StringBuilder();
             sb.Append("class LtlTrackedShipmentStop {\n");
             sb.Append("  AdditionalAppointmentWindows: ").Append(AdditionalAppointmentWindows).Append("\n");
