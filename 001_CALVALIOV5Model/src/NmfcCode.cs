@@ -36,7 +36,7 @@ namespace CALVALIO.V5.Model {
         /// <summary>
         /// Gets or Sets Code
         /// </summary>
-        [DataMember(Name = "code", EmitDefaultValue = false)]
+        [DataMember(Name = "code", EmitDefaultValue = true)]
         public string Code {
             get { return _Code;}
             // Setting Code through the property, even to null, marks it for output as an explicit
