@@ -198,7 +198,7 @@ namespace CALVALIO.V5.Model
         /// <summary>
         /// Gets or Sets DurationInMinutes
         /// </summary>
-        [DataMember(Name = "durationInMinutes", EmitDefaultValue = false)]
+        [DataMember(Name = "durationInMinutes", EmitDefaultValue = true)]
         public long DurationInMinutes
         {
             get
@@ -207,8 +207,8 @@ namespace CALVALIO.V5.Model
             }
             set
             {
-                // A duration of 0 can still be left out of the JSON. EmitDefaultValue = false
-                // treats 0 as the long default, whatever this flag says.
+                // A duration of 0 is written to the JSON as well, since EmitDefaultValue = true
+                // does not skip the long default.
                 this._flagDurationInMinutes = true;
                 this._DurationInMinutes = value;
             }
