@@ -311,12 +311,12 @@ namespace CALVALIO.V5.Model
         /// <summary>
         /// Gets or Sets MinTemperatureThreshold
         /// </summary>
-        [DataMember(Name = "minTemperatureThreshold", EmitDefaultValue = false)]
+        [DataMember(Name = "minTemperatureThreshold", EmitDefaultValue = true)]
         public float MinTemperatureThreshold
         {
             get { return _MinTemperatureThreshold; }
-            // EmitDefaultValue = false makes Newtonsoft.Json ignore default values. A threshold of
-            // exactly 0 is therefore left out of the JSON even though its flag is set.
+            // EmitDefaultValue = true makes Newtonsoft.Json keep default values. A threshold of
+            // exactly 0 is therefore written to the JSON once its flag is set.
             set { _MinTemperatureThreshold = value; _flagMinTemperatureThreshold = true; }
         }
 
@@ -333,7 +333,7 @@ namespace CALVALIO.V5.Model
         /// <summary>
         /// Gets or Sets MaxTemperatureThreshold
         /// </summary>
-        [DataMember(Name = "maxTemperatureThreshold", EmitDefaultValue = false)]
+        [DataMember(Name = "maxTemperatureThreshold", EmitDefaultValue = true)]
         public float MaxTemperatureThreshold
         {
             get { return _MaxTemperatureThreshold; }
@@ -355,7 +355,7 @@ namespace CALVALIO.V5.Model
         /// <summary>
         /// Gets or Sets ShipperTemperatureSetPoint
         /// </summary>
-        [DataMember(Name = "shipperTemperatureSetPoint", EmitDefaultValue = false)]
+        [DataMember(Name = "shipperTemperatureSetPoint", EmitDefaultValue = true)]
         public float ShipperTemperatureSetPoint
         {
             get { return _ShipperTemperatureSetPoint; }
@@ -398,12 +398,11 @@ namespace CALVALIO.V5.Model
         /// <summary>
         /// Gets or Sets ThresholdDurationMinutes
         /// </summary>
-        [DataMember(Name = "thresholdDurationMinutes", EmitDefaultValue = false)]
+        [DataMember(Name = "thresholdDurationMinutes", EmitDefaultValue = true)]
         public int ThresholdDurationMinutes
         {
             get { return _ThresholdDurationMinutes; }
-            // Like the thresholds, a value of 0 is dropped from the JSON by the default-value rule
-            // even after assignment.
+            // Like the thresholds, a value of 0 is written to the JSON once assigned.
             set { _ThresholdDurationMinutes = value; _flagThresholdDurationMinutes = true; }
         }
 
@@ -444,8 +443,7 @@ namespace CALVALIO.V5.Model
         /// <returns>JSON string presentation of the object</returns>
         public virtual string ToJson()
         {
-            // Only flagged fields are written, and of those, any float or int still at 0 is
-            // dropped.
+            // Only flagged fields are written, 0 included.
             return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
         }
 
