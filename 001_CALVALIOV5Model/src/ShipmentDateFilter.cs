@@ -290,12 +290,12 @@ namespace CALVALIO.V5.Model
         /// <summary>
         /// Gets or Sets OffsetMinutes
         /// </summary>
-        [DataMember(Name = "offsetMinutes", EmitDefaultValue = false)]
+        [DataMember(Name = "offsetMinutes", EmitDefaultValue = true)]
         public long OffsetMinutes
         {
             get { return _OffsetMinutes; }
-            // With EmitDefaultValue = false, an offset of 0 is omitted from the JSON even once
-            // assigned.
+            // With EmitDefaultValue = true, an assigned offset of 0 is still written to the
+            // JSON.
             set { _OffsetMinutes = value; _flagOffsetMinutes = true; }
         }
 
@@ -402,7 +402,7 @@ namespace CALVALIO.V5.Model
         /// <returns>JSON string presentation of the object</returns>
         public virtual string ToJson()
         {
-            // Writes only flagged fields. Value-type fields still at their defaults are dropped by
+            // Writes only flagged fields. Value-type fields still at their defaults are dropped where
             // EmitDefaultValue = false.
             return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
         }
