@@ -636,7 +636,7 @@ namespace CALVALIO.V5.Model
         /// <summary>
         /// Gets or Sets Distance
         /// </summary>
-        [DataMember(Name = "distance", EmitDefaultValue = false)]
+        [DataMember(Name = "distance", EmitDefaultValue = true)]
         public double Distance { get => this._Distance; set { this._Distance = value; _flagDistance = true; } }
 
         /// <summary>
@@ -723,7 +723,7 @@ namespace CALVALIO.V5.Model
         /// <returns>JSON string presentation of the object</returns>
         public virtual string ToJson()
         {
-            // Each ShouldSerialize method and the EmitDefaultValue = false on each member decide
+            // Each ShouldSerialize method and the EmitDefaultValue setting on each member decide
             // which fields appear in the JSON.
             return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
         }
