@@ -46,7 +46,7 @@ namespace CALVALIO.V5.Model
         /// <summary>
         /// Gets or Sets Amount
         /// </summary>
-        [DataMember(Name = "amount", EmitDefaultValue = false)]
+        [DataMember(Name = "amount", EmitDefaultValue = true)]
         public long Amount { get => this._Amount; set { this._Amount = value; _flagAmount = true; } }
 
         /// <summary>
