@@ -147,7 +147,7 @@ namespace CALVALIO.V5.Api
         {
             // Returns only Data, so the status code and headers are dropped. Use
             // GetPortIntelligenceWithHttpInfo when they are needed.
-            CALVALIO.V5.Client.ApiResponse<CALVALIO.V5.Model.PortIntelligenceCollection> localVarResponse = GetPortIntelligenceWithHttpInfo(locodes);
+            CALVALIO.V5.Client.ApiResponse<CALVALIO.V5.Model.PortIntelligenceCollection> localVarResponse = GetPortIntelligenceWithHttpInfo(locodes, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -152,7 +152,7 @@ namespace CALVALIO.V5.Api
         {
             // Only the request object is forwarded. The returned ApiResponse is discarded, so
             // callers see failures only as exceptions.
-            CreateShipmentDocumentImageWithHttpInfo(shipmentImage);
+            CreateShipmentDocumentImageWithHttpInfo(shipmentImage, operationIndex);
         }
 
         /// <summary>

@@ -155,7 +155,7 @@ namespace CALVALIO.V5.Api
         {
             // Only the request object is forwarded. The returned ApiResponse is discarded, so
             // callers see failures only as exceptions.
-            CreateStatusUpdateWithHttpInfo(ltlCapacityProviderPushStatusUpdate);
+            CreateStatusUpdateWithHttpInfo(ltlCapacityProviderPushStatusUpdate, operationIndex);
         }
 
         /// <summary>
@@ -342,7 +342,7 @@ namespace CALVALIO.V5.Api
         {
             // Only the request object is forwarded. The returned ApiResponse is discarded, so
             // callers see failures only as exceptions.
-            UpsertShipmentWithHttpInfo(ltlCapacityProviderPushShipment);
+            UpsertShipmentWithHttpInfo(ltlCapacityProviderPushShipment, operationIndex);
         }
 
         /// <summary>

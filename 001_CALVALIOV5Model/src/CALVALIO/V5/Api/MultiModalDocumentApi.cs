@@ -166,7 +166,7 @@ namespace CALVALIO.V5.Api
         {
             // This unwraps Data from the full response. Status and headers are only available
             // through the WithHttpInfo variant.
-            CALVALIO.V5.Client.ApiResponse<CALVALIO.V5.Model.Document> localVarResponse = CreateDocumentDocumentsPostWithHttpInfo(document, uploadFile);
+            CALVALIO.V5.Client.ApiResponse<CALVALIO.V5.Model.Document> localVarResponse = CreateDocumentDocumentsPostWithHttpInfo(document, uploadFile, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -350,7 +350,7 @@ namespace CALVALIO.V5.Api
         {
             // This returns the raw Data object. The delete endpoint's body is not given a specific
             // model.
-            CALVALIO.V5.Client.ApiResponse<object> localVarResponse = DeleteDocumentDocumentsDocumentIdDeleteWithHttpInfo(documentId);
+            CALVALIO.V5.Client.ApiResponse<object> localVarResponse = DeleteDocumentDocumentsDocumentIdDeleteWithHttpInfo(documentId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -493,7 +493,7 @@ namespace CALVALIO.V5.Api
         {
             // Only the deserialized Document is returned. Use the WithHttpInfo variant to see the
             // status code.
-            CALVALIO.V5.Client.ApiResponse<CALVALIO.V5.Model.Document> localVarResponse = GetDocumentDocumentsDocumentIdGetWithHttpInfo(documentId);
+            CALVALIO.V5.Client.ApiResponse<CALVALIO.V5.Model.Document> localVarResponse = GetDocumentDocumentsDocumentIdGetWithHttpInfo(documentId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -630,7 +630,7 @@ namespace CALVALIO.V5.Api
         public object PatchDocumentDocumentsDocumentIdPatch(Guid documentId, PatchDocument patchDocument, int operationIndex = 0)
         {
             // The patch result comes back as an untyped object.
-            CALVALIO.V5.Client.ApiResponse<object> localVarResponse = PatchDocumentDocumentsDocumentIdPatchWithHttpInfo(documentId, patchDocument);
+            CALVALIO.V5.Client.ApiResponse<object> localVarResponse = PatchDocumentDocumentsDocumentIdPatchWithHttpInfo(documentId, patchDocument, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -783,7 +783,7 @@ namespace CALVALIO.V5.Api
         public object PutDocumentDocumentsDocumentIdPut(Guid documentId, CreateUpdateDocument createUpdateDocument, int operationIndex = 0)
         {
             // This returns Data from the response, not the updated document model.
-            CALVALIO.V5.Client.ApiResponse<object> localVarResponse = PutDocumentDocumentsDocumentIdPutWithHttpInfo(documentId, createUpdateDocument);
+            CALVALIO.V5.Client.ApiResponse<object> localVarResponse = PutDocumentDocumentsDocumentIdPutWithHttpInfo(documentId, createUpdateDocument, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -936,7 +936,7 @@ namespace CALVALIO.V5.Api
         public object SearchDocumentsDocumentsSearchPost(int? page = default(int?), int? size = default(int?), BodySearchDocumentsDocumentsSearchPost bodySearchDocumentsDocumentsSearchPost = default(BodySearchDocumentsDocumentsSearchPost), int operationIndex = 0)
         {
             // Only page, size and body are passed on to the HTTP-info variant.
-            CALVALIO.V5.Client.ApiResponse<object> localVarResponse = SearchDocumentsDocumentsSearchPostWithHttpInfo(page, size, bodySearchDocumentsDocumentsSearchPost);
+            CALVALIO.V5.Client.ApiResponse<object> localVarResponse = SearchDocumentsDocumentsSearchPostWithHttpInfo(page, size, bodySearchDocumentsDocumentsSearchPost, operationIndex);
             return localVarResponse.Data;
         }
 

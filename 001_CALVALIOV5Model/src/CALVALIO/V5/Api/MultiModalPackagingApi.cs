@@ -156,7 +156,7 @@ namespace CALVALIO.V5.Api
         {
             // Only Data is returned. Status code and headers are available through the
             // WithHttpInfo variant.
-            ApiResponse<PackageResponse> localVarResponse = CreatePackagePackagingPostWithHttpInfo(createUpdatePackage);
+            ApiResponse<PackageResponse> localVarResponse = CreatePackagePackagingPostWithHttpInfo(createUpdatePackage, operationIndex);
             // Data is whatever the client deserialized. It can be null if the factory chose not to
             // throw for a non-success response.
             return localVarResponse.Data;
@@ -335,7 +335,7 @@ namespace CALVALIO.V5.Api
         {
             // The fetch takes a non-nullable Guid, so no null check is needed. Guid.Empty is still
             // sent as-is.
-            ApiResponse<PackageResponse> localVarResponse = GetPackagePackagingPackageIdGetWithHttpInfo(packageId);
+            ApiResponse<PackageResponse> localVarResponse = GetPackagePackagingPackageIdGetWithHttpInfo(packageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -500,7 +500,7 @@ namespace CALVALIO.V5.Api
         {
             // Every filter is optional. Calling with no arguments sends an unfiltered, unpaged
             // request.
-            ApiResponse<PackageResponsePage> localVarResponse = GetPackagesPackagingGetWithHttpInfo(shipperTenantId, shipperTenantUuid, identifierType, identifierValue, skuIdentifier, originCity, originState, originCountry, originPostalCode, destinationCity, destinationState, destinationCountry, destinationPostalCode, pageNumber, pageSize);
+            ApiResponse<PackageResponsePage> localVarResponse = GetPackagesPackagingGetWithHttpInfo(shipperTenantId, shipperTenantUuid, identifierType, identifierValue, skuIdentifier, originCity, originState, originCountry, originPostalCode, destinationCity, destinationState, destinationCountry, destinationPostalCode, pageNumber, pageSize, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -818,7 +818,7 @@ namespace CALVALIO.V5.Api
         public PackageResponse UpdatePackagePackagingPackageIdPut(Guid packageId, CreateUpdatePackage createUpdatePackage, int operationIndex = 0)
         {
             // The update returns the package as the server reports it after the change.
-            ApiResponse<PackageResponse> localVarResponse = UpdatePackagePackagingPackageIdPutWithHttpInfo(packageId, createUpdatePackage);
+            ApiResponse<PackageResponse> localVarResponse = UpdatePackagePackagingPackageIdPutWithHttpInfo(packageId, createUpdatePackage, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -148,7 +148,7 @@ namespace CALVALIO.V5.Api
         {
             // The synchronous path returns only the deserialized body. Status and headers are
             // available through the WithHttpInfo variant.
-            CALVALIO.V5.Client.ApiResponse<AvailableVehiclesPage> localVarResponse = AvailableVehiclesQueryWithHttpInfo(availableVehiclesQuery, page, size, sort);
+            CALVALIO.V5.Client.ApiResponse<AvailableVehiclesPage> localVarResponse = AvailableVehiclesQueryWithHttpInfo(availableVehiclesQuery, page, size, sort, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -153,7 +153,7 @@ namespace CALVALIO.V5.Api
         {
             // Only the two required arguments are forwarded, so the request goes out with the
             // default OperationIndex of 0.
-            CALVALIO.V5.Client.ApiResponse<CALVALIO.V5.Model.TrackedShipmentEvent> localVarResponse = CreateTruckloadShipmentEventUsingPOSTWithHttpInfo(shipmentLegId, trackedShipmentEvent);
+            CALVALIO.V5.Client.ApiResponse<CALVALIO.V5.Model.TrackedShipmentEvent> localVarResponse = CreateTruckloadShipmentEventUsingPOSTWithHttpInfo(shipmentLegId, trackedShipmentEvent, operationIndex);
             // Status code and headers are discarded here. Callers needing them use the
             // WithHttpInfo variant.
             return localVarResponse.Data;
@@ -356,7 +356,7 @@ namespace CALVALIO.V5.Api
         public CALVALIO.V5.Model.TruckloadEquipmentIdentifierAssignment PostEquipmentIdentifierAssignmentUsingPOST(CALVALIO.V5.Model.TruckloadEquipmentIdentifierAssignment truckloadEquipmentIdentifierAssignment, int operationIndex = 0)
         {
             // The default OperationIndex is used because only the body is forwarded.
-            CALVALIO.V5.Client.ApiResponse<CALVALIO.V5.Model.TruckloadEquipmentIdentifierAssignment> localVarResponse = PostEquipmentIdentifierAssignmentUsingPOSTWithHttpInfo(truckloadEquipmentIdentifierAssignment);
+            CALVALIO.V5.Client.ApiResponse<CALVALIO.V5.Model.TruckloadEquipmentIdentifierAssignment> localVarResponse = PostEquipmentIdentifierAssignmentUsingPOSTWithHttpInfo(truckloadEquipmentIdentifierAssignment, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -523,7 +523,7 @@ namespace CALVALIO.V5.Api
         public CALVALIO.V5.Model.TruckloadIntermediateStopsUpdate PostIntermediateStopsUsingPOST(CALVALIO.V5.Model.TruckloadIntermediateStopsUpdate truckloadIntermediateStopsUpdate, int operationIndex = 0)
         {
             // Forwards only the body, leaving OperationIndex at 0.
-            CALVALIO.V5.Client.ApiResponse<CALVALIO.V5.Model.TruckloadIntermediateStopsUpdate> localVarResponse = PostIntermediateStopsUsingPOSTWithHttpInfo(truckloadIntermediateStopsUpdate);
+            CALVALIO.V5.Client.ApiResponse<CALVALIO.V5.Model.TruckloadIntermediateStopsUpdate> localVarResponse = PostIntermediateStopsUsingPOSTWithHttpInfo(truckloadIntermediateStopsUpdate, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -689,7 +689,7 @@ namespace CALVALIO.V5.Api
         public CALVALIO.V5.Model.TruckloadCapacityProviderPushStatusUpdate PostStatusUpdate(CALVALIO.V5.Model.TruckloadCapacityProviderPushStatusUpdate truckloadCapacityProviderPushStatusUpdate, int operationIndex = 0)
         {
             // Only the body is forwarded, so OperationIndex stays 0.
-            CALVALIO.V5.Client.ApiResponse<CALVALIO.V5.Model.TruckloadCapacityProviderPushStatusUpdate> localVarResponse = PostStatusUpdateWithHttpInfo(truckloadCapacityProviderPushStatusUpdate);
+            CALVALIO.V5.Client.ApiResponse<CALVALIO.V5.Model.TruckloadCapacityProviderPushStatusUpdate> localVarResponse = PostStatusUpdateWithHttpInfo(truckloadCapacityProviderPushStatusUpdate, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -856,7 +856,7 @@ namespace CALVALIO.V5.Api
         public CALVALIO.V5.Model.TruckloadCapacityProviderTenderAcceptanceConfirmation PostTenderAcceptance(string tenderIdentifier, CALVALIO.V5.Model.TruckloadCapacityProviderTenderAcceptance truckloadCapacityProviderTenderAcceptance, int operationIndex = 0)
         {
             // Forwards the identifier and body; OperationIndex stays at its default.
-            CALVALIO.V5.Client.ApiResponse<CALVALIO.V5.Model.TruckloadCapacityProviderTenderAcceptanceConfirmation> localVarResponse = PostTenderAcceptanceWithHttpInfo(tenderIdentifier, truckloadCapacityProviderTenderAcceptance);
+            CALVALIO.V5.Client.ApiResponse<CALVALIO.V5.Model.TruckloadCapacityProviderTenderAcceptanceConfirmation> localVarResponse = PostTenderAcceptanceWithHttpInfo(tenderIdentifier, truckloadCapacityProviderTenderAcceptance, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1036,7 +1036,7 @@ namespace CALVALIO.V5.Api
         public CALVALIO.V5.Model.TruckloadCapacityProviderTenderDeclineConfirmation PostTenderDecline(string tenderIdentifier, CALVALIO.V5.Model.TruckloadCapacityProviderTenderDecline truckloadCapacityProviderTenderDecline, int operationIndex = 0)
         {
             // OperationIndex is not forwarded and stays 0.
-            CALVALIO.V5.Client.ApiResponse<CALVALIO.V5.Model.TruckloadCapacityProviderTenderDeclineConfirmation> localVarResponse = PostTenderDeclineWithHttpInfo(tenderIdentifier, truckloadCapacityProviderTenderDecline);
+            CALVALIO.V5.Client.ApiResponse<CALVALIO.V5.Model.TruckloadCapacityProviderTenderDeclineConfirmation> localVarResponse = PostTenderDeclineWithHttpInfo(tenderIdentifier, truckloadCapacityProviderTenderDecline, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1213,7 +1213,7 @@ namespace CALVALIO.V5.Api
         public CALVALIO.V5.Model.TruckloadCapacityProviderTenderErrorConfirmation PostTenderError(string tenderIdentifier, CALVALIO.V5.Model.TruckloadCapacityProviderTenderError truckloadCapacityProviderTenderError, int operationIndex = 0)
         {
             // Forwards only identifier and body, so OperationIndex is 0.
-            CALVALIO.V5.Client.ApiResponse<CALVALIO.V5.Model.TruckloadCapacityProviderTenderErrorConfirmation> localVarResponse = PostTenderErrorWithHttpInfo(tenderIdentifier, truckloadCapacityProviderTenderError);
+            CALVALIO.V5.Client.ApiResponse<CALVALIO.V5.Model.TruckloadCapacityProviderTenderErrorConfirmation> localVarResponse = PostTenderErrorWithHttpInfo(tenderIdentifier, truckloadCapacityProviderTenderError, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1391,7 +1391,7 @@ namespace CALVALIO.V5.Api
         public CALVALIO.V5.Model.TruckloadCapacityProviderTenderRateQuoteConfirmation PostTenderQuotes(string tenderIdentifier, CALVALIO.V5.Model.TruckloadCapacityProviderTenderRateQuote truckloadCapacityProviderTenderRateQuote, int operationIndex = 0)
         {
             // OperationIndex is left at its default because it is not passed on.
-            CALVALIO.V5.Client.ApiResponse<CALVALIO.V5.Model.TruckloadCapacityProviderTenderRateQuoteConfirmation> localVarResponse = PostTenderQuotesWithHttpInfo(tenderIdentifier, truckloadCapacityProviderTenderRateQuote);
+            CALVALIO.V5.Client.ApiResponse<CALVALIO.V5.Model.TruckloadCapacityProviderTenderRateQuoteConfirmation> localVarResponse = PostTenderQuotesWithHttpInfo(tenderIdentifier, truckloadCapacityProviderTenderRateQuote, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1569,7 +1569,7 @@ namespace CALVALIO.V5.Api
         public CALVALIO.V5.Model.TruckloadAdditionalAppointmentWindow UpdateTruckloadAdditionalAppointmentWindowUsingPUT(Guid shipmentLegId, Guid stopId, CALVALIO.V5.Model.TruckloadAdditionalAppointmentWindow truckloadAdditionalAppointmentWindow, int operationIndex = 0)
         {
             // Forwards both Guids and the body; OperationIndex stays 0.
-            CALVALIO.V5.Client.ApiResponse<CALVALIO.V5.Model.TruckloadAdditionalAppointmentWindow> localVarResponse = UpdateTruckloadAdditionalAppointmentWindowUsingPUTWithHttpInfo(shipmentLegId, stopId, truckloadAdditionalAppointmentWindow);
+            CALVALIO.V5.Client.ApiResponse<CALVALIO.V5.Model.TruckloadAdditionalAppointmentWindow> localVarResponse = UpdateTruckloadAdditionalAppointmentWindowUsingPUTWithHttpInfo(shipmentLegId, stopId, truckloadAdditionalAppointmentWindow, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -160,7 +160,7 @@ namespace CALVALIO.V5.Api
         {
             // Only the deserialized body is returned. The status code and headers from the full
             // response are dropped. Data can be null if the body could not be read as this type.
-            CALVALIO.V5.Client.ApiResponse<CarrierLanePerformanceCollection> localVarResponse = GetCarrierLanePerformanceWithHttpInfo(carrierLanePerformanceQuery);
+            CALVALIO.V5.Client.ApiResponse<CarrierLanePerformanceCollection> localVarResponse = GetCarrierLanePerformanceWithHttpInfo(carrierLanePerformanceQuery, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -333,7 +333,7 @@ namespace CALVALIO.V5.Api
         public CarrierPerformanceCollection GetCarrierPerformance(CarrierPerformanceQuery carrierPerformanceQuery, int operationIndex = 0)
         {
             // Only the body of the response is returned to the caller.
-            CALVALIO.V5.Client.ApiResponse<CarrierPerformanceCollection> localVarResponse = GetCarrierPerformanceWithHttpInfo(carrierPerformanceQuery);
+            CALVALIO.V5.Client.ApiResponse<CarrierPerformanceCollection> localVarResponse = GetCarrierPerformanceWithHttpInfo(carrierPerformanceQuery, operationIndex);
             return localVarResponse.Data;
         }
 

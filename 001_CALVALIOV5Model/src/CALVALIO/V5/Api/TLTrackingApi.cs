@@ -170,7 +170,7 @@ namespace CALVALIO.V5.Api
         {
             // Only the body is returned. The status code and headers are dropped, and any
             // exception from the WithHttpInfo call propagates unchanged.
-            CALVALIO.V5.Client.ApiResponse<TruckloadShipmentConfirmation> localVarResponse = CreateTruckloadShipmentWithHttpInfo(truckloadShipment);
+            CALVALIO.V5.Client.ApiResponse<TruckloadShipmentConfirmation> localVarResponse = CreateTruckloadShipmentWithHttpInfo(truckloadShipment, operationIndex);
             // Data is whatever the client put in the response; this method adds no check on it.
             return localVarResponse.Data;
         }
@@ -371,7 +371,7 @@ namespace CALVALIO.V5.Api
         public TruckloadShipmentActionConfirmation CreateTruckloadShipmentAction(long id, TruckloadShipmentAction truckloadShipmentAction, int operationIndex = 0)
         {
             // Only the body of the confirmation is returned.
-            CALVALIO.V5.Client.ApiResponse<TruckloadShipmentActionConfirmation> localVarResponse = CreateTruckloadShipmentActionWithHttpInfo(id, truckloadShipmentAction);
+            CALVALIO.V5.Client.ApiResponse<TruckloadShipmentActionConfirmation> localVarResponse = CreateTruckloadShipmentActionWithHttpInfo(id, truckloadShipmentAction, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -555,7 +555,7 @@ namespace CALVALIO.V5.Api
         {
             // The response is discarded. A failure is reported only if ExceptionFactory raises;
             // otherwise this returns normally, whatever the status.
-            DeleteTruckloadShipmentWithHttpInfo(id);
+            DeleteTruckloadShipmentWithHttpInfo(id, operationIndex);
         }
 
         /// <summary>
@@ -721,7 +721,7 @@ namespace CALVALIO.V5.Api
             // The response is discarded. The four identifier parts are all strings passed by
             // position, so a swapped order would still compile; it must match the callee's
             // signature.
-            DeleteTruckloadShipmentByShipmentIdentifierWithHttpInfo(carrierIdentifierType, carrierIdentifierValue, shipmentIdentifierType, shipmentIdentifierValue);
+            DeleteTruckloadShipmentByShipmentIdentifierWithHttpInfo(carrierIdentifierType, carrierIdentifierValue, shipmentIdentifierType, shipmentIdentifierValue, operationIndex);
         }
 
         /// <summary>
@@ -928,7 +928,7 @@ namespace CALVALIO.V5.Api
         {
             // page and size are both int? and are passed by position, so swapping them would still
             // compile.
-            CALVALIO.V5.Client.ApiResponse<TruckloadAssetCollection> localVarResponse = GetAssetsWithHttpInfo(capacityProviderIdentifierType, capacityProviderIdentifierValue, page, size);
+            CALVALIO.V5.Client.ApiResponse<TruckloadAssetCollection> localVarResponse = GetAssetsWithHttpInfo(capacityProviderIdentifierType, capacityProviderIdentifierValue, page, size, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1136,7 +1136,7 @@ namespace CALVALIO.V5.Api
         public TruckloadShipment GetTruckloadShipment(long id, int operationIndex = 0)
         {
             // Only the shipment body is returned.
-            CALVALIO.V5.Client.ApiResponse<TruckloadShipment> localVarResponse = GetTruckloadShipmentWithHttpInfo(id);
+            CALVALIO.V5.Client.ApiResponse<TruckloadShipment> localVarResponse = GetTruckloadShipmentWithHttpInfo(id, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1301,7 +1301,7 @@ namespace CALVALIO.V5.Api
         {
             // Seven arguments are passed by position. The three bool? flags sit together, so
             // swapping two of them would still compile and silently change what is asked for.
-            CALVALIO.V5.Client.ApiResponse<TruckloadShipmentStatus> localVarResponse = GetTruckloadShipmentStatusWithHttpInfo(carrierIdentifierType, carrierIdentifierValue, includeMapUrl, includeSensorHistory, includeStatusHistory, shipmentIdentifierType, shipmentIdentifierValue);
+            CALVALIO.V5.Client.ApiResponse<TruckloadShipmentStatus> localVarResponse = GetTruckloadShipmentStatusWithHttpInfo(carrierIdentifierType, carrierIdentifierValue, includeMapUrl, includeSensorHistory, includeStatusHistory, shipmentIdentifierType, shipmentIdentifierValue, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1544,7 +1544,7 @@ namespace CALVALIO.V5.Api
         {
             // The three bool? flags are passed by position, so their order must match the
             // callee's.
-            CALVALIO.V5.Client.ApiResponse<TruckloadShipmentStatus> localVarResponse = GetTruckloadShipmentStatusByIdWithHttpInfo(id, includeMapUrl, includeSensorHistory, includeStatusHistory);
+            CALVALIO.V5.Client.ApiResponse<TruckloadShipmentStatus> localVarResponse = GetTruckloadShipmentStatusByIdWithHttpInfo(id, includeMapUrl, includeSensorHistory, includeStatusHistory, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1740,7 +1740,7 @@ namespace CALVALIO.V5.Api
         public TruckloadShipmentTrackingMethods GetTruckloadTrackingMethods(string carrierIdentifierType = null, string carrierIdentifierValue = null, int operationIndex = 0)
         {
             // Both identifier parts are strings passed by position, so a swap would compile.
-            CALVALIO.V5.Client.ApiResponse<TruckloadShipmentTrackingMethods> localVarResponse = GetTruckloadTrackingMethodsWithHttpInfo(carrierIdentifierType, carrierIdentifierValue);
+            CALVALIO.V5.Client.ApiResponse<TruckloadShipmentTrackingMethods> localVarResponse = GetTruckloadTrackingMethodsWithHttpInfo(carrierIdentifierType, carrierIdentifierValue, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1915,7 +1915,7 @@ namespace CALVALIO.V5.Api
         public void RequestTruckloadEquipmentApproval(long id, int operationIndex = 0)
         {
             // The response is discarded, so a failure is seen only if ExceptionFactory raises.
-            RequestTruckloadEquipmentApprovalWithHttpInfo(id);
+            RequestTruckloadEquipmentApprovalWithHttpInfo(id, operationIndex);
         }
 
         /// <summary>
@@ -2074,7 +2074,7 @@ namespace CALVALIO.V5.Api
         public TruckloadShipmentConfirmation UpdateTruckloadShipment(long id, TruckloadShipment truckloadShipment, int operationIndex = 0)
         {
             // Only the confirmation body is returned.
-            CALVALIO.V5.Client.ApiResponse<TruckloadShipmentConfirmation> localVarResponse = UpdateTruckloadShipmentWithHttpInfo(id, truckloadShipment);
+            CALVALIO.V5.Client.ApiResponse<TruckloadShipmentConfirmation> localVarResponse = UpdateTruckloadShipmentWithHttpInfo(id, truckloadShipment, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -2253,7 +2253,7 @@ namespace CALVALIO.V5.Api
         public TruckloadShipmentConfirmation UpdateTruckloadShipmentByShipmentIdentifier(TruckloadShipment truckloadShipment, int operationIndex = 0)
         {
             // Only the confirmation body is returned.
-            CALVALIO.V5.Client.ApiResponse<TruckloadShipmentConfirmation> localVarResponse = UpdateTruckloadShipmentByShipmentIdentifierWithHttpInfo(truckloadShipment);
+            CALVALIO.V5.Client.ApiResponse<TruckloadShipmentConfirmation> localVarResponse = UpdateTruckloadShipmentByShipmentIdentifierWithHttpInfo(truckloadShipment, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -2432,7 +2432,7 @@ namespace CALVALIO.V5.Api
         {
             // Four strings and one bool? are passed by position, so swapping two of the strings
             // would still compile.
-            CALVALIO.V5.Client.ApiResponse<TruckloadEquipmentValidationResult> localVarResponse = ValidateEquipmentWithHttpInfo(capacityProviderIdentifierType, capacityProviderIdentifierValue, equipmentIdentifierShouldDelete, equipmentIdentifierType, equipmentIdentifierValue);
+            CALVALIO.V5.Client.ApiResponse<TruckloadEquipmentValidationResult> localVarResponse = ValidateEquipmentWithHttpInfo(capacityProviderIdentifierType, capacityProviderIdentifierValue, equipmentIdentifierShouldDelete, equipmentIdentifierType, equipmentIdentifierValue, operationIndex);
             return localVarResponse.Data;
         }
 

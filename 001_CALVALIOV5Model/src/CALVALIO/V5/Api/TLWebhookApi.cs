@@ -147,7 +147,7 @@ namespace CALVALIO.V5.Api
         {
             // Only Data is returned, so status code and headers are dropped; the WithHttpInfo
             // variant exposes them.
-            CALVALIO.V5.Client.ApiResponse<WebhookEndpoint> localVarResponse = CreateTLEndpointWithHttpInfo(webhookEndpoint);
+            CALVALIO.V5.Client.ApiResponse<WebhookEndpoint> localVarResponse = CreateTLEndpointWithHttpInfo(webhookEndpoint, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -331,7 +331,7 @@ namespace CALVALIO.V5.Api
         {
             // The response is discarded; failure is reported only through an exception from the
             // factory or the client.
-            DeleteTLEndpointWithHttpInfo(id);
+            DeleteTLEndpointWithHttpInfo(id, operationIndex);
         }
 
         /// <summary>
@@ -480,7 +480,7 @@ namespace CALVALIO.V5.Api
         {
             // Only the list is returned; status and headers are available from the WithHttpInfo
             // variant.
-            CALVALIO.V5.Client.ApiResponse<List<WebhookEndpoint>> localVarResponse = GetTLEndpointsWithHttpInfo();
+            CALVALIO.V5.Client.ApiResponse<List<WebhookEndpoint>> localVarResponse = GetTLEndpointsWithHttpInfo(operationIndex);
             return localVarResponse.Data;
         }
 

@@ -136,7 +136,7 @@ namespace CALVALIO.V5.Api
         {
             // Only the confirmation body is returned; use the WithHttpInfo form for status and
             // headers.
-            CALVALIO.V5.Client.ApiResponse<LtlDispatchedShipmentConfirmation> localVarResponse = CreateVolumeLtlDispatchedShipmentWithHttpInfo(ltlDispatchedShipment);
+            CALVALIO.V5.Client.ApiResponse<LtlDispatchedShipmentConfirmation> localVarResponse = CreateVolumeLtlDispatchedShipmentWithHttpInfo(ltlDispatchedShipment, operationIndex);
             return localVarResponse.Data;
         }
 

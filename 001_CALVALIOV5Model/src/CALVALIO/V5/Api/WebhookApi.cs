@@ -167,7 +167,7 @@ namespace CALVALIO.V5.Api
         {
             // Only the webhook is passed on, so operationIndex reaches the request as its default
             // of 0.
-            CALVALIO.V5.Client.ApiResponse<WebhookEndpoint> localVarResponse = CreateOrUpdateWebhookConfigurationWithHttpInfo(webhookEndpoint);
+            CALVALIO.V5.Client.ApiResponse<WebhookEndpoint> localVarResponse = CreateOrUpdateWebhookConfigurationWithHttpInfo(webhookEndpoint, operationIndex);
             // Only the body is returned. Status code and headers are available from the
             // WithHttpInfo variant.
             return localVarResponse.Data;
@@ -355,7 +355,7 @@ namespace CALVALIO.V5.Api
         {
             // The response is discarded, so a failure is seen only as an exception from the
             // factory.
-            DeleteWebhookConfigurationWithHttpInfo(webhookId);
+            DeleteWebhookConfigurationWithHttpInfo(webhookId, operationIndex);
         }
 
         /// <summary>
@@ -505,7 +505,7 @@ namespace CALVALIO.V5.Api
         {
             // This has no parameters of its own; the server decides which webhooks belong to the
             // caller from the credentials sent.
-            CALVALIO.V5.Client.ApiResponse<WebhookEndpointCollection> localVarResponse = GetAllWebhookConfigurationsForUserWithHttpInfo();
+            CALVALIO.V5.Client.ApiResponse<WebhookEndpointCollection> localVarResponse = GetAllWebhookConfigurationsForUserWithHttpInfo(operationIndex);
             return localVarResponse.Data;
         }
 
@@ -647,7 +647,7 @@ namespace CALVALIO.V5.Api
         public WebhookEndpoint GetWebhookConfigurationById(long webhookId, int operationIndex = 0)
         {
             // Only the ID is passed on, so operationIndex stays at 0.
-            CALVALIO.V5.Client.ApiResponse<WebhookEndpoint> localVarResponse = GetWebhookConfigurationByIdWithHttpInfo(webhookId);
+            CALVALIO.V5.Client.ApiResponse<WebhookEndpoint> localVarResponse = GetWebhookConfigurationByIdWithHttpInfo(webhookId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -793,7 +793,7 @@ namespace CALVALIO.V5.Api
         public WebhookEndpoint GetWebhookConfigurationByName(string webhookName, int operationIndex = 0)
         {
             // Only the name is forwarded, so operationIndex stays at 0.
-            CALVALIO.V5.Client.ApiResponse<WebhookEndpoint> localVarResponse = GetWebhookConfigurationByNameWithHttpInfo(webhookName);
+            CALVALIO.V5.Client.ApiResponse<WebhookEndpoint> localVarResponse = GetWebhookConfigurationByNameWithHttpInfo(webhookName, operationIndex);
             return localVarResponse.Data;
         }
 
