@@ -554,8 +554,7 @@ namespace CALVALIO.V5.Model
             this._flagIncludeMyShipments = true;
             // Radius is flagged here even when the caller passes nothing, which yields 0.
             this._Radius = radius;
-            // Even with the flag true, EmitDefaultValue=false on Radius makes Newtonsoft skip the
-            // default value. A radius of 0 is left out of the JSON, while 1 or more is written.
+            // EmitDefaultValue=true on Radius, so a radius of 0 is written like 1 or more.
             this._flagRadius = true;
             // A null radiusUnit leaves the flag false, so the unit is omitted unless the caller
             // supplies one.
@@ -666,7 +665,7 @@ namespace CALVALIO.V5.Model
         /// Represents the search distance from the specified address
         /// </summary>
         /// <value>Represents the search distance from the specified address</value>
-        [DataMember(Name="radius", EmitDefaultValue=false)]
+        [DataMember(Name="radius", EmitDefaultValue=true)]
         public int Radius {
             get{ return _Radius;}
             set {
@@ -687,8 +686,7 @@ namespace CALVALIO.V5.Model
         /// <returns>true if set, otherwise false (boolean)</returns>
         public bool ShouldSerializeRadius()
         {
-            // This returns true even for a radius of 0. Whether 0 actually appears is then decided
-            // by EmitDefaultValue=false, which drops it.
+            // This returns true even for a radius of 0, which is then written.
             return _flagRadius;
         }
         /// <summary>

@@ -140,7 +140,7 @@ namespace CALVALIO.V5.Model
         /// A conditional value provided by modal authorities that represents the percentage of cargo capacity being utilized per shipment (required
         /// </summary>
         /// <value>A conditional value provided by modal authorities that represents the percentage of cargo capacity being utilized per shipment (required</value>
-        [DataMember(Name = "loadFactor", EmitDefaultValue = false)]
+        [DataMember(Name = "loadFactor", EmitDefaultValue = true)]
         public float LoadFactor
         {
             get { return _LoadFactor; }
@@ -152,9 +152,8 @@ namespace CALVALIO.V5.Model
         }
 
         /// <summary>
-        /// Always true after construction. Because the member has EmitDefaultValue = false,
-        /// Newtonsoft.Json still leaves out a LoadFactor of exactly 0, so in the JSON a zero looks
-        /// the same as no value.
+        /// Always true after construction. Because the member has EmitDefaultValue = true,
+        /// a LoadFactor of exactly 0 is written as well.
         /// </summary>
         public bool ShouldSerializeLoadFactor()
         {
@@ -230,7 +229,7 @@ namespace CALVALIO.V5.Model
         public virtual string ToJson()
         {
             // Only members whose ShouldSerialize method returns true are written, and null or
-            // default values are dropped as well.
+            // default values are dropped where EmitDefaultValue = false.
             return Newtonsoft.Json.JsonConvert.SerializeObject(this, Formatting.Indented);
         }
 

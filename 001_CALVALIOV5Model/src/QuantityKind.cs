@@ -24,8 +24,7 @@ namespace CALVALIO.V5.Model
             // use default value if no "count" provided
             _Count = count;
             // Flagged unconditionally, as Size is below, because value types have no unset state.
-            // Newtonsoft still drops a value equal to its type default, since EmitDefaultValue is
-            // false. A count of 0 or a size of 0.0M is therefore left out.
+            // EmitDefaultValue is true, so a count of 0 or a size of 0.0M is written as well.
             _flagCount = true;
             // use default value if no "size" provided
             _Size = size;
@@ -66,7 +65,7 @@ namespace CALVALIO.V5.Model
         /// <value>Total count of equipments under this quantity kind.</value>
         private int _Count;
         private bool _flagCount;
-        [DataMember(Name = "count", EmitDefaultValue = false)]
+        [DataMember(Name = "count", EmitDefaultValue = true)]
         public int Count
         {
             get {
@@ -92,7 +91,7 @@ namespace CALVALIO.V5.Model
         /// <value>Size #/Length of the equipment.</value>
         private decimal _Size;
         private bool _flagSize;
-        [DataMember(Name = "size", EmitDefaultValue = false)]
+        [DataMember(Name = "size", EmitDefaultValue = true)]
         public decimal Size
         {
             get {

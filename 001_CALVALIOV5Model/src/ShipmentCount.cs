@@ -42,12 +42,11 @@ namespace CALVALIO.V5.Model
         /// Optional count of the total number of Shipment objects that would be returned with the current filtering
         /// </summary>
         /// <value>Optional count of the total number of Shipment objects that would be returned with the current filtering</value>
-        [DataMember(Name = "total", EmitDefaultValue = false)]
+        [DataMember(Name = "total", EmitDefaultValue = true)]
         public long Total
         {
             get { return _Total; }
-            // With EmitDefaultValue = false, a Total of 0 is left out of the JSON even after
-            // assignment. A reader sees no total field rather than a zero.
+            // With EmitDefaultValue = true, a Total of 0 is written once assigned.
             set { _Total = value; _flagTotal = true; }
         }
 

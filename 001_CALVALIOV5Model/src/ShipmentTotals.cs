@@ -80,7 +80,7 @@ namespace CALVALIO.V5.Model
             _flagDeclaredValue = true;
             
             
-            // A member is written only when its flag is set and its value differs from the
+            // GrossWeight is written only when its flag is set and its value differs from the
             // default. So a GrossWeight of 0 is left out even though it is flagged, while -1 for
             // an unknown weight is written as "grossWeight": -1.
             _GrossWeight = grossWeight;
@@ -172,7 +172,7 @@ namespace CALVALIO.V5.Model
     /// Numeric value calculated by the formula (width * height * length / volume_factor). Note that some carriers use a generic divisor of 194.  &lt;br&gt;For imperial units, width is in inches, depth is in inches, height is in inches and the volume_factor is 1728.  &lt;br&gt;For metric units, width is in centimeters, depth is in centimeters, height is in centimeters, and the volume_factor is 6000.
     /// </summary>
     /// <value>Numeric value calculated by the formula (width * height * length / volume_factor). Note that some carriers use a generic divisor of 194.  &lt;br&gt;For imperial units, width is in inches, depth is in inches, height is in inches and the volume_factor is 1728.  &lt;br&gt;For metric units, width is in centimeters, depth is in centimeters, height is in centimeters, and the volume_factor is 6000.</value>
-    [DataMember(Name = "cube", EmitDefaultValue = false)]
+    [DataMember(Name = "cube", EmitDefaultValue = true)]
     public int Cube
     {
         get
@@ -216,7 +216,7 @@ namespace CALVALIO.V5.Model
     /// <summary>
     /// Gets or Sets DeclaredValue
     /// </summary>
-    [DataMember(Name = "declaredValue", EmitDefaultValue = false)]
+    [DataMember(Name = "declaredValue", EmitDefaultValue = true)]
     public int DeclaredValue
     {
         get
@@ -260,7 +260,7 @@ namespace CALVALIO.V5.Model
     /// Quantity of the unit which can be moved and stacked as a single load for the entire shipment.  &lt;br&gt;This is normally pallets, but could be cages, bins, totes, or condensed cartons (cartons that are stacked on to one another).  &lt;br&gt;If you are actually physically handling the freight on pallets then enter the number of pallets.
     /// </summary>
     /// <value>Quantity of the unit which can be moved and stacked as a single load for the entire shipment.  &lt;br&gt;This is normally pallets, but could be cages, bins, totes, or condensed cartons (cartons that are stacked on to one another).  &lt;br&gt;If you are actually physically handling the freight on pallets then enter the number of pallets.</value>
-    [DataMember(Name = "handlingUnits", EmitDefaultValue = false)]
+    [DataMember(Name = "handlingUnits", EmitDefaultValue = true)]
     public int HandlingUnits
     {
         get
@@ -269,7 +269,7 @@ namespace CALVALIO.V5.Model
         }
         set
         {
-            // Counts whole handling units. A count of 0 is omitted from the JSON.
+            // Counts whole handling units. A count of 0 is written as well.
             _HandlingUnits = value;
             _flagHandlingUnits = true;
         }
@@ -282,7 +282,7 @@ namespace CALVALIO.V5.Model
     /// The sum of the lengths of the loadable dimensions of a given shipment, measured in feet. This is currently calculated as (width * height / (96 * 48)) which is the formula used by many LTL carriers. &lt;br&gt;  This was legacy code from DRAMETRO version 3. &lt;br&gt;  DRAMETRO V4  may need a better way to measure linear length.
     /// </summary>
     /// <value>The sum of the lengths of the loadable dimensions of a given shipment, measured in feet. This is currently calculated as (width * height / (96 * 48)) which is the formula used by many LTL carriers. &lt;br&gt;  This was legacy code from DRAMETRO version 3. &lt;br&gt;  DRAMETRO V4  may need a better way to measure linear length.</value>
-    [DataMember(Name = "linearLength", EmitDefaultValue = false)]
+    [DataMember(Name = "linearLength", EmitDefaultValue = true)]
     public int LinearLength
     {
         get
@@ -315,7 +315,7 @@ namespace CALVALIO.V5.Model
         set
         {
             // NetWeight is not marked required, but the constructor flags it anyway. Any nonzero
-            // value is therefore sent, and 0 is dropped like the other ints.
+            // value is therefore sent, and 0 is dropped like GrossWeight.
             _NetWeight = value;
             _flagNetWeight = true;
         }
@@ -357,8 +357,8 @@ namespace CALVALIO.V5.Model
         /// <returns>JSON string presentation of the object</returns>
         public virtual string ToJson()
         {
-            // Members are filtered by their flags and by the default-value check. A new
-            // ShipmentTotals() with no arguments therefore serializes to {}.
+            // Members are filtered by their flags and, where EmitDefaultValue = false, by the
+            // default-value check. A new ShipmentTotals() writes only its required ints, as 0.
             return JsonConvert.SerializeObject(this, Formatting.Indented);
         }
 

@@ -31,8 +31,8 @@ namespace CALVALIO.V5.Model
                 this._flagCharges = true;
             }
             // Subtotal and Total are decimals and cannot be null, so the constructor always flags
-            // them. EmitDefaultValue false still makes Newtonsoft drop a zero, so subtotal: 0m,
-            // total: 12.5m writes only "total": 12.5.
+            // them. EmitDefaultValue true keeps a zero, so subtotal: 0m, total: 12.5m writes
+            // both.
             this._Subtotal = subtotal;
             this._flagSubtotal = true;
             this._Total = total;
@@ -69,7 +69,7 @@ namespace CALVALIO.V5.Model
         /// The total amount of charges (exclusive of subsequent taxes). The subtotal and the sum of the charges do not match. This could occur if your capacity provider account is configured to penalize low rates as &lt;code&gt;INCLUDE&lt;/code&gt; to your final rate, or manually applied an &lt;code&gt;addMaxAmount&lt;/code&gt; or &lt;code&gt;percentageMarkup&lt;/code&gt; percentage. These values will not appear in the &lt;code&gt;charges&lt;/code&gt; field. You can check your capacity provider account configuration in the drametro Admin Application. 
         /// </summary>
         /// <value>The total amount of charges (exclusive of subsequent taxes). The subtotal and the sum of the charges do not match. This could occur if your capacity provider account is configured to penalize low rates as &lt;code&gt;INCLUDE&lt;/code&gt; to your final rate, or manually applied an &lt;code&gt;addMaxAmount&lt;/code&gt; or &lt;code&gt;percentageMarkup&lt;/code&gt; percentage. These values will not appear in the &lt;code&gt;charges&lt;/code&gt; field. You can check your capacity provider account configuration in the drametro Admin Application. </value>
-        [DataMember(Name = "subtotal", EmitDefaultValue = false)]
+        [DataMember(Name = "subtotal", EmitDefaultValue = true)]
         public decimal Subtotal
         {
             // No relation between Subtotal, Total and the sum of Charges is enforced. Charges of
@@ -77,8 +77,8 @@ namespace CALVALIO.V5.Model
             get{ return _Subtotal;}
             set {
                 _Subtotal = value;
-                // The flag is set for any value, zero included, but a zero is still omitted from
-                // the JSON by EmitDefaultValue false.
+                // The flag is set for any value, zero included, and a zero is written to the JSON
+                // by EmitDefaultValue true.
                 _flagSubtotal = true;
             }
         }
@@ -99,7 +99,7 @@ namespace CALVALIO.V5.Model
         /// The total amount of charges (including taxes). The total and the subtotal will be different values if taxes are present. This could occur if your capacity provider account is configured to penalize low rates as &lt;code&gt;APPLY&lt;/code&gt; to your final rate, or manually applied an &lt;code&gt;addMaxAmount&lt;/code&gt; or &lt;code&gt;percentageMarkup&lt;/code&gt; percentage. These values will not appear in the &lt;code&gt;charges&lt;/code&gt; field. You can check your capacity provider account configuration in the drametro Admin Application. 
         /// </summary>
         /// <value>The total amount of charges (including taxes). The total and the subtotal will be different values if taxes are present. This could occur if your capacity provider account is configured to penalize low rates as &lt;code&gt;APPLY&lt;/code&gt; to your final rate, or manually applied an &lt;code&gt;addMaxAmount&lt;/code&gt; or &lt;code&gt;percentageMarkup&lt;/code&gt; percentage. These values will not appear in the &lt;code&gt;charges&lt;/code&gt; field. You can check your capacity provider account configuration in the drametro Admin Application. </value>
-        [DataMember(Name = "total", EmitDefaultValue = false)]
+        [DataMember(Name = "total", EmitDefaultValue = true)]
         public decimal Total
         {
             get{ return _Total;}

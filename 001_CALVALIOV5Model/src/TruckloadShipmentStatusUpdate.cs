@@ -138,9 +138,8 @@ namespace CALVALIO.V5.Model
             {
                 this._flagStatusReason = true;
             }
-            // An int has no unset state, so stopNumber is always flagged. Even so, with
-            // EmitDefaultValue = false a 0 is still not written: stopNumber 0 writes no
-            // "stopNumber" key, while 2 writes "stopNumber": 2.
+            // An int has no unset state, so stopNumber is always flagged. With
+            // EmitDefaultValue = true, stopNumber 0 writes "stopNumber": 0 as 2 writes 2.
             this._StopNumber = stopNumber;
             this._flagStopNumber = true;
             // The timestamp string is stored verbatim; it is neither parsed nor checked against
@@ -233,7 +232,7 @@ namespace CALVALIO.V5.Model
         /// <summary>
         /// Gets or Sets StopNumber
         /// </summary>
-        [DataMember(Name = "stopNumber", EmitDefaultValue = false)]
+        [DataMember(Name = "stopNumber", EmitDefaultValue = true)]
         public int StopNumber
         {
             // Defaults to 0 unless the constructor or setter supplied another value.
@@ -255,7 +254,7 @@ namespace CALVALIO.V5.Model
         /// <returns>true if StopNumber was set (boolean)</returns>
         public bool ShouldSerializeStopNumber()
         {
-            // True from construction on. Only a value of 0 keeps "stopNumber" out of the output.
+            // True from construction on, so "stopNumber" is always in the output.
             return _flagStopNumber;
         }
         /// <summary>

@@ -80,7 +80,7 @@ namespace CALVALIO.V5.Model
         /// <summary>
         /// Gets or Sets VesselsApproaching
         /// </summary>
-        [DataMember(Name = "vesselsApproaching", EmitDefaultValue = false)]
+        [DataMember(Name = "vesselsApproaching", EmitDefaultValue = true)]
         public int VesselsApproaching
         {
           get{ return _VesselsApproaching;}
@@ -95,8 +95,8 @@ namespace CALVALIO.V5.Model
         /// <returns>true if VesselsApproaching has been set (boolean)</returns>
         public bool ShouldSerializeVesselsApproaching()
         {
-            // This is always true for constructed instances. With EmitDefaultValue false, a count
-            // of 0 may still be left out, depending on which attribute the serializer honours.
+            // This is always true for constructed instances, and with EmitDefaultValue true a
+            // count of 0 is written as well.
             return _flagVesselsApproaching;
         }
         

@@ -112,7 +112,7 @@ namespace CALVALIO.V5.Model
         /// <summary>
         /// value
         /// </summary>
-        [DataMember(Name = "value", EmitDefaultValue = false)]
+        [DataMember(Name = "value", EmitDefaultValue = true)]
         public decimal Value
         {
           get{ return _Value;}
@@ -127,8 +127,8 @@ namespace CALVALIO.V5.Model
         /// <returns>true if Value has been set (boolean)</returns>
         public bool ShouldSerializeValue()
         {
-            // This is true for every constructed instance. With EmitDefaultValue false, a Value of
-            // 0 may still be dropped, depending on which attribute the serializer honours.
+            // This is true for every constructed instance, and with EmitDefaultValue true a Value
+            // of 0 is written as well.
             return _flagValue;
         }
         
