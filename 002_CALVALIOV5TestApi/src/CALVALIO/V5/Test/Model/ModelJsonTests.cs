@@ -31,6 +31,19 @@ namespace CALVALIO.V5.Test.Model
         }
 
         [Fact]
+        public void ToJson_WritesWhatTheConstructorWasGiven_AndARequiredZero()
+        {
+            JObject bol = JObject.Parse(new Bol(isTest: true).ToJson());
+            JObject images = JObject.Parse(new Images(includeBol: true).ToJson());
+            JObject origin = JObject.Parse(new LtlTrackedShipmentStop(stopNumber: 0).ToJson());
+
+            Assert.Equal("Create", (string)bol["function"]);
+            Assert.True((bool)bol["isTest"]);
+            Assert.True((bool)images["includeBol"]);
+            Assert.Equal(0, (int)origin["stopNumber"]);
+        }
+
+        [Fact]
         public void OneOfWrapper_FromJsonPicksItsVariant_AndRefusesJsonThatFitsNone()
         {
             PackageAccessorial accessorial = PackageAccessorial.FromJson("{\"code\":\"REFRIGERATED\",\"details\":{\"min\":2,\"max\":8,\"unit\":\"CELSIUS\"}}");
