@@ -66,7 +66,6 @@ namespace CALVALIO.V5.Model
             if (this.AirportDetails != null) { _flagAirportDetails = true; }
             _EstimatedFinalDestinationDateTime = estimatedFinalDestinationDateTime;
             
-            _ = this.EstimatedFinalDestinationDateTime;
             // This flag is raised for every constructed instance, even when the default DateTime
             // is passed, because a value type has no null to test against.
             _flagEstimatedFinalDestinationDateTime = true;

@@ -29,13 +29,10 @@ namespace CALVALIO.V5.Model
             // EmitDefaultValue false still makes Json.NET drop a 0. For example, new
             // CubicDimension(0, 12.5m, 4m) writes only length and width.
             _Height = height;
-            _ = Height;
              _flagHeight = true;
             _Length = length;
-            _ = this.Length;
             _flagLength = true;
             _Width = width;
-            _ = Width;
              _flagWidth = true;
         }
 

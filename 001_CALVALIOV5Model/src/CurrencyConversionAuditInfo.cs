@@ -26,7 +26,6 @@ namespace CALVALIO.V5.Model
             // The rate is always flagged and the timestamp only when non-null. A rate of 0 is
             // still left out of the JSON because EmitDefaultValue is false.
             _ConversionRate = conversionRate;
-            _ = ConversionRate;
              _flagConversionRate = true;
             // The timestamp stays a plain string. No parsing or UTC check happens here, so any
             // text is accepted.

@@ -29,13 +29,10 @@ namespace CALVALIO.V5.Model
             // false still drops a DateTime.MinValue, so a time left at its default is missing from
             // the JSON despite being required.
             _CutOffDatetime = cutOffDatetime;
-            _ = CutOffDatetime;
              _flagCutOffDatetime = true;
             _DocumentationCutOffDatetime = documentationCutOffDatetime;
-            _ = DocumentationCutOffDatetime;
              _flagDocumentationCutOffDatetime = true;
             _VesselCutOffDatetime = vesselCutOffDatetime;
-            _ = VesselCutOffDatetime;
              _flagVesselCutOffDatetime = true;
         }
 

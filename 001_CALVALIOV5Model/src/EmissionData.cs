@@ -48,7 +48,6 @@ namespace CALVALIO.V5.Model
             // Unlike the other members, LoadFactor is always marked as set because a float has no
             // null to test. A caller who omits it still has 0 marked for sending.
             _LoadFactor = loadFactor;
-            _ = LoadFactor;
             _flagLoadFactor = true;
 
             _TotalCO2Emissions = totalCO2Emissions;

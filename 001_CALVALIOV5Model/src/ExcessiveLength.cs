@@ -21,7 +21,6 @@ namespace CALVALIO.V5.Model
             // Length is always marked as set, even when the default 0 is used, and the constructor
             // does not check the 6 to 30 range.
             _Length = length;
-            _ = Length;
             _flagLength = true;
         }
 

@@ -752,7 +752,6 @@ namespace CALVALIO.V5.Model
                 _flagFieldName = true;
             }
             _Limit = limit;
-            _ = Limit;
             // Limit is always marked as set, even when the caller relies on the default of 0.
             // ShouldSerializeLimit therefore always returns true for a constructed instance.
             // EmitDefaultValue = false on the property still lets Newtonsoft.Json leave out a

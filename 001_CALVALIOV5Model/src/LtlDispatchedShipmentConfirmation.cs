@@ -42,7 +42,6 @@ namespace CALVALIO.V5.Model
             // Value-type arguments have no null to signal absence, so Id is always flagged and
             // always serialized, sending 0 when the caller passed nothing.
             this._Id = id;
-            var __Id = this.Id; // to ensure no warning
             // Because this flag is set unconditionally, ShouldSerializeId is true for every
             // constructed instance; only the property setter can change the value afterwards, and
             // nothing clears the flag.
@@ -60,7 +59,6 @@ namespace CALVALIO.V5.Model
             // PickupDateTime is flagged unconditionally like Id, so an omitted argument is sent as
             // default(DateTime), the year 1 at midnight, not left out.
             this._PickupDateTime = pickupDateTime;
-            var __PickupDateTime = this.PickupDateTime; // to ensure no warning
             this._flagPickupDateTime = true;
             this._PickupNote = pickupNote;
             if (this.PickupNote != null)

@@ -209,7 +209,6 @@ namespace CALVALIO.V5.Model
             // DateOnly is a value type, so PickupDate is always flagged and an omitted argument is
             // sent as default(DateOnly), not left out.
             this._PickupDate = pickupDate;
-            var __PickupDate = this.PickupDate; // to ensure no warning
             this._flagPickupDate = true;
             this._ProNumber = proNumber;
             if (this.ProNumber != null)

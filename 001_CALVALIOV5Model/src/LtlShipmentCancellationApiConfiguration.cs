@@ -27,7 +27,6 @@ namespace CALVALIO.V5.Model
             // A bool cannot be null, so the flag is always set and false is sent explicitly when
             // the caller omits the argument.
             this._FallBackToDefaultAccountGroup = fallBackToDefaultAccountGroup;
-            var __FallBackToDefaultAccountGroup = this.FallBackToDefaultAccountGroup; // to ensure no warning
             this._flagFallBackToDefaultAccountGroup = true;
         }
 

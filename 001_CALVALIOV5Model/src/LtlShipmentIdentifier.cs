@@ -194,7 +194,6 @@ namespace CALVALIO.V5.Model
             // because every setter raises its flag. Going through the setters would mark even null
             // arguments as specified.
             this._PrimaryForType = primaryForType;
-            _ = this.PrimaryForType;
 
             // PrimaryForType is flagged without condition, so it is always written to JSON, even
             // as false. Its DataMember has EmitDefaultValue = true, so false is not dropped as a

@@ -1629,7 +1629,6 @@ namespace CALVALIO.V5.Model
             // An int has no "not given" state, so an omitted argument and an explicit 0 arrive
             // here as the same value.
             this._PackageContentQuantity = packageContentQuantity;
-            _ = PackageContentQuantity;
             // The flag is raised unconditionally, so every instance built by this constructor
             // counts the quantity as set. The value still stays out of the JSON while it is 0,
             // because EmitDefaultValue = false makes Newtonsoft.Json skip the int default. For

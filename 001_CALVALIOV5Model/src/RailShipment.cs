@@ -183,13 +183,10 @@ namespace CALVALIO.V5.Model
             // unconditionally. A RailShipment built with this constructor always reports them as
             // set, even when the arguments were left at 0 or Guid.Empty.
             this._Id = id;
-            _ = this.Id;
             this._flagId = true;
             this._MasterShipmentId = masterShipmentId;
-            _ = this.MasterShipmentId;
             this._flagMasterShipmentId = true;
             this._RailLegId = railLegId;
-            _ = this.RailLegId;
             this._flagRailLegId = true;
             this._ShipmentIdentifiers = shipmentIdentifiers;
             if (this.ShipmentIdentifiers != null)

@@ -286,7 +286,6 @@ namespace CALVALIO.V5.Model
             // Id is flagged unconditionally, so new RailShipmentStop() reports Id as set with
             // Guid.Empty.
             this._Id = id;
-            _ = this.Id;
             this._flagId = true;
             this._Location = location;
             if (this.Location != null)
@@ -301,7 +300,6 @@ namespace CALVALIO.V5.Model
             // StopNumber works the same way: with the argument omitted, it is flagged as set with
             // 0.
             this._StopNumber = stopNumber;
-            _ = this.StopNumber;
             this._flagStopNumber = true;
             // A Type of UNKNOWN (0) is non-null and therefore flagged. Only a null Type stays
             // unsent.

@@ -47,38 +47,15 @@ namespace CALVALIO.V5.Model
             }
                 
             this._Subtotal = subtotal;
-
-            {
-                // Reading the property back has no effect; the result is discarded. Taking the
-                // value out of the constructor changes nothing here, because the flag is set on
-                // the next line either way.
-                var __dummy = this.Subtotal;
-            }
-            
             // Decimal parameters can't be told apart from an omitted argument, so the four amount
             // flags are always set by the constructor. A call with no arguments therefore still
             // serializes subtotal and total fields with value 0.
             this._flagSubtotal = true;
             this._SubtotalInPreferredCurrency = subtotalInPreferredCurrency;
-
-            {
-                var __dummy = this.SubtotalInPreferredCurrency;
-            }
-            
             this._flagSubtotalInPreferredCurrency = true;
             this._Total = total;
-
-            {
-                var __dummy = this.Total;
-            }
-            
             this._flagTotal = true;
             this._TotalInPreferredCurrency = totalInPreferredCurrency;
-
-            {
-                var __dummy = this.TotalInPreferredCurrency;
-            }
-            
             this._flagTotalInPreferredCurrency = true;
         }
 

@@ -273,10 +273,8 @@ namespace CALVALIO.V5.Model
             // DateTime.MinValue and an offset of 0. As a result, new RelatedOrderDateFilter()
             // serializes as {}.
             this._EndDateTime = endDateTime;
-            _ = EndDateTime;
             _flagEndDateTime = true;
             this._OffsetMinutes = offsetMinutes;
-            _ = OffsetMinutes;
             _flagOffsetMinutes = true;
             // Nullable and reference arguments are flagged only when non-null, so an omitted enum
             // stays out of the JSON.
@@ -298,7 +296,6 @@ namespace CALVALIO.V5.Model
                 _flagRelativeWindowTimeZoneOffset = true;
             }
             this._StartDateTime = startDateTime;
-            _ = StartDateTime;
             _flagStartDateTime = true;
             _Type = type;
             if(Type != null)

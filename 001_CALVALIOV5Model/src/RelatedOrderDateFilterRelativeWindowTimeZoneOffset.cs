@@ -38,7 +38,6 @@ namespace CALVALIO.V5.Model
             // The int argument is flagged unconditionally, since an omitted argument and an
             // explicit 0 look the same.
             this._TotalSeconds = totalSeconds;
-            _ = TotalSeconds;
             _flagTotalSeconds = true;
             // Id is flagged only when non-null. Nothing checks it against TotalSeconds.
             _Id = id;

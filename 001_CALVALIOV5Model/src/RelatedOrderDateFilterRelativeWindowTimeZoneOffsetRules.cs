@@ -39,7 +39,6 @@ namespace CALVALIO.V5.Model
             // A bool argument cannot show whether it was passed, so the flag is set regardless of
             // its value.
             this._FixedOffset = fixedOffset;
-            _ = FixedOffset;
             _flagFixedOffset = true;
             // Lists are flagged only when non-null. An empty list is flagged and written as [].
             _Transitions = transitions;

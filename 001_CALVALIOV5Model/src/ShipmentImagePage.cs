@@ -113,7 +113,7 @@ namespace CALVALIO.V5.Model
             // The page number is flagged unconditionally because an int has no "unset" state.
             // Every constructed instance therefore counts as having a page number, including the
             // default 0.
-            _ = PageNumber; this._flagPageNumber = true;
+            this._flagPageNumber = true;
         }
 
         /// <summary>

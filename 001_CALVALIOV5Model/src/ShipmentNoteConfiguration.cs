@@ -38,7 +38,6 @@ namespace CALVALIO.V5.Model
         public ShipmentNoteConfiguration(bool enableTruncation = default, List<ShipmentNoteSection> noteSections = default)
         {
             _EnableTruncation = enableTruncation;
-            _ = _EnableTruncation; // suppress unused warnings
             _flagEnableTruncation = true;
             _NoteSections = noteSections;
             if (NoteSections != null)

@@ -68,7 +68,6 @@ namespace CALVALIO.V5.Model
             if (DeliveryEstimateStatus != null)
                 _flagDeliveryEstimateStatus = true;
             _DeliveryEstimateDateTime = deliveryEstimateDateTime;
-            _ = _DeliveryEstimateDateTime; // suppress unused warnings
             _flagDeliveryEstimateDateTime = true;
             _Id = id;
             if (Id != null)
@@ -77,7 +76,6 @@ namespace CALVALIO.V5.Model
             if (Identifier != null)
                 _flagIdentifier = true;
             _LaunchDateTime = launchDateTime;
-            _ = _LaunchDateTime; // suppress unused warnings
             _flagLaunchDateTime = true;
             _OriginalDeliveryDateTimeWindow = originalDeliveryDateTimeWindow;
             if (OriginalDeliveryDateTimeWindow != null)

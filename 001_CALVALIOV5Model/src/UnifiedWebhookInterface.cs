@@ -41,8 +41,6 @@ namespace CALVALIO.V5.Model
         public UnifiedWebhookInterface(DateTime createdDateTime = default, string dataType = null, string eventId = null, string eventType = null)
         {
             _CreatedDateTime = createdDateTime;
-            // This discard read has no effect; the flag below is what matters.
-            _ = CreatedDateTime;
             // Unlike the other fields, the timestamp is always marked set because a DateTime
             // cannot be null, so a constructed instance always writes createdDateTime, even the
             // default value.

@@ -46,8 +46,6 @@ namespace CALVALIO.V5.Model
         public UnifiedWebhookMessage(DateTime createdDateTime = default, UnifiedWebhookContext context = null, string dataType = null, UnifiedWebhookMessageData data = null, string eventId = null, string eventType = null)
         {
             _CreatedDateTime = createdDateTime;
-            // This discard read has no effect; the flag that follows does the work.
-            _ = CreatedDateTime;
             // The timestamp is always flagged, so every constructed message writes
             // createdDateTime, the default DateTime included when none was passed.
             _flagCreatedDateTime = true;
