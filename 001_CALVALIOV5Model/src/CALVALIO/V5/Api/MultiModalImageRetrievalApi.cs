@@ -207,7 +207,7 @@ namespace CALVALIO.V5.Api
                 else
                 {
                     // authentication (CredentialsGrant) required
-                    if (!String.IsNullOrEmpty(this.Configuration.OAuthTokenUrl) && !String.IsNullOrEmpty(this.Configuration.OAuthClientId) && !String.IsNullOrEmpty(this.Configuration.OAuthClientSecret) && this.Configuration.OAuthFlow is CALVALIO.V5.Client.OAuthFlow tmp_Configuration_OAuthFlow)
+                    if (!String.IsNullOrEmpty(this.Configuration.OAuthTokenUrl) && !String.IsNullOrEmpty(this.Configuration.OAuthClientId) && !String.IsNullOrEmpty(this.Configuration.OAuthClientSecret) && this.Configuration.OAuthFlow != null)
                     {
                         localVarRequestOptions.OAuth = true;
                     }
@@ -300,7 +300,7 @@ namespace CALVALIO.V5.Api
                 else
                 {
                     // authentication (CredentialsGrant) required
-                    if (!String.IsNullOrEmpty(this.Configuration.OAuthTokenUrl) && !String.IsNullOrEmpty(this.Configuration.OAuthClientId) && !String.IsNullOrEmpty(this.Configuration.OAuthClientSecret) && this.Configuration.OAuthFlow is CALVALIO.V5.Client.OAuthFlow tmp_Configuration_OAuthFlow)
+                    if (!String.IsNullOrEmpty(this.Configuration.OAuthTokenUrl) && !String.IsNullOrEmpty(this.Configuration.OAuthClientId) && !String.IsNullOrEmpty(this.Configuration.OAuthClientSecret) && this.Configuration.OAuthFlow != null)
                     {
                         localVarRequestOptions.OAuth = true;
                     }
