@@ -115,13 +115,13 @@ namespace CALVALIO.V5.Model
         IEnumerable<System.ComponentModel.DataAnnotations.ValidationResult> IValidatableObject.Validate(ValidationContext validationContext)
         {
             // Latitude (float) maximum
-            if (this.Latitude > (float)90)            {                yield return new System.ComponentModel.DataAnnotations.ValidationResult("Invalid value for Latitude, must be a value less than or equal to 90.", new [] { "Latitude" });            }
+            if (this.Latitude > 90)            {                yield return new System.ComponentModel.DataAnnotations.ValidationResult("Invalid value for Latitude, must be a value less than or equal to 90.", new [] { "Latitude" });            }
             // Latitude (float) minimum
-            if (this.Latitude < (float)-90)            {                yield return new System.ComponentModel.DataAnnotations.ValidationResult("Invalid value for Latitude, must be a value greater than or equal to -90.", new [] { "Latitude" });            }
+            if (this.Latitude < -90)            {                yield return new System.ComponentModel.DataAnnotations.ValidationResult("Invalid value for Latitude, must be a value greater than or equal to -90.", new [] { "Latitude" });            }
             // Longitude (float) maximum
-            if (this.Longitude > (float)180)            {                yield return new System.ComponentModel.DataAnnotations.ValidationResult("Invalid value for Longitude, must be a value less than or equal to 180.", new [] { "Longitude" });            }
+            if (this.Longitude > 180)            {                yield return new System.ComponentModel.DataAnnotations.ValidationResult("Invalid value for Longitude, must be a value less than or equal to 180.", new [] { "Longitude" });            }
             // Longitude (float) minimum
-            if (this.Longitude < (float)-180)            {                yield return new System.ComponentModel.DataAnnotations.ValidationResult("Invalid value for Longitude, must be a value greater than or equal to -180.", new [] { "Longitude" });            }
+            if (this.Longitude < -180)            {                yield return new System.ComponentModel.DataAnnotations.ValidationResult("Invalid value for Longitude, must be a value greater than or equal to -180.", new [] { "Longitude" });            }
             // The four bound checks are independent and inclusive. (90, -180) yields nothing,
             // while (91, 181) yields one result for each property.
             yield break;

@@ -216,7 +216,7 @@ namespace CALVALIO.V5.Model
         IEnumerable<System.ComponentModel.DataAnnotations.ValidationResult> IValidatableObject.Validate(ValidationContext validationContext)
         {
             // Height (decimal) minimum
-            if (Height < (decimal)0)
+            if (Height < 0)
             {
                 // Zero passes and only values below 0 fail. Each dimension is checked on its own,
                 // so one call can report up to three results.
@@ -224,7 +224,7 @@ namespace CALVALIO.V5.Model
             }
 
             // Length (decimal) minimum
-            if (this.Length < (decimal)0)
+            if (this.Length < 0)
             {
                 // This check runs even if Height already failed. The method is an iterator, so
                 // nothing is checked until the caller enumerates it.
@@ -232,7 +232,7 @@ namespace CALVALIO.V5.Model
             }
 
             // Width (decimal) minimum
-            if (Width < (decimal)0)
+            if (Width < 0)
             {
                 // For example, Height -1 with Width -2 gives two results naming Height and Width,
                 // while Length 0 gives none.

@@ -81,7 +81,7 @@ namespace CALVALIO.V5.Model
         IEnumerable<System.ComponentModel.DataAnnotations.ValidationResult> IValidatableObject.Validate(ValidationContext validationContext)
         {
             // Length (int) maximum
-            if (this.Length > (int)30)
+            if (this.Length > 30)
             {
                 // Above the maximum: 31 yields only this result. No single value can fail both
                 // checks.
@@ -89,7 +89,7 @@ namespace CALVALIO.V5.Model
             }
 
             // Length (int) minimum
-            if (this.Length < (int)6)
+            if (this.Length < 6)
             {
                 // Below the minimum: the constructor default 0 fails here, so a new
                 // ExcessiveLength() stays invalid until Length is set within 6 through 30

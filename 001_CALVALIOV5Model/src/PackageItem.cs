@@ -187,7 +187,7 @@ namespace CALVALIO.V5.Model
         IEnumerable<System.ComponentModel.DataAnnotations.ValidationResult> IValidatableObject.Validate(ValidationContext validationContext)
         {
             //UnitQuantity (int) minimum
-            if(UnitQuantity < (int)1)
+            if(UnitQuantity < 1)
             {
                 // This is the only rule checked: UnitQuantity must be at least 1. The default 0
                 // fails, so new PackageItem() yields exactly one result naming UnitQuantity. The

@@ -263,7 +263,7 @@ namespace CALVALIO.V5.Model
         IEnumerable<System.ComponentModel.DataAnnotations.ValidationResult> IValidatableObject.Validate(ValidationContext validationContext)
         {
             // DurationInMinutes (long) minimum
-            if(this.DurationInMinutes < (long)0)
+            if(this.DurationInMinutes < 0)
             {
                 // The bound is inclusive: 0 passes and -1 yields this result. The rule is checked
                 // only here; neither the constructor nor the setter enforces it.

@@ -277,7 +277,7 @@ namespace CALVALIO.V5.Model
         IEnumerable<System.ComponentModel.DataAnnotations.ValidationResult> IValidatableObject.Validate(ValidationContext validationContext)
         {
             // Value (long) minimum
-            if(Value < (long)0)
+            if(Value < 0)
             {
                 // The bound is inclusive: -1 yields this result, while 0 and above pass. The check
                 // runs only when a caller validates the object, for example through Validator.

@@ -108,7 +108,7 @@ namespace CALVALIO.V5.Model
         IEnumerable<ValidationResult> IValidatableObject.Validate(ValidationContext validationContext)
         {
             // Amount (long) minimum
-            if (Amount < (long)0)
+            if (Amount < 0)
             {
                 // The check is against 0 inclusive: Amount = 0 passes and Amount = -1 produces
                 // this result, naming "Amount" as the member.
