@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Net;
 using System.Text;
 using System.Threading.Tasks;
 using Polly;
@@ -13,7 +14,7 @@ using CALVALIO.V5.Model;
 namespace CALVALIO.V5.Test
 {
     /// <summary>
-    /// J1: the client frame (Configuration, ApiClient, auth, errors, request building) through the
+    /// The client frame (Configuration, ApiClient, auth, errors, request building) through the
     /// API classes, against a <see cref="LoopbackListener"/>.
     /// </summary>
     public class ClientFrameTests
@@ -158,7 +159,7 @@ namespace CALVALIO.V5.Test
     }
 
     /// <summary>
-    /// J1: RetryConfiguration, a process-wide setting, so these run apart from the other tests.
+    /// RetryConfiguration is a process-wide setting, so these run apart from the other tests.
     /// </summary>
     [Collection(GlobalStateCollection.Name)]
     public class RetryConfigurationTests
@@ -175,8 +176,8 @@ namespace CALVALIO.V5.Test
             var api = new CapacityApi(new Configuration { BasePath = server.BaseUrl, AccessToken = "t" });
             try
             {
-                RetryConfiguration.RetryPolicy = Policy.HandleResult<RestResponse>(r => (int)r.StatusCode == 503).Retry(1);
-                RetryConfiguration.AsyncRetryPolicy = Policy.HandleResult<RestResponse>(r => (int)r.StatusCode == 503).RetryAsync(1);
+                RetryConfiguration.RetryPolicy = Policy.HandleResult<RestResponse>(r => r.StatusCode == HttpStatusCode.ServiceUnavailable).Retry(1);
+                RetryConfiguration.AsyncRetryPolicy = Policy.HandleResult<RestResponse>(r => r.StatusCode == HttpStatusCode.ServiceUnavailable).RetryAsync(1);
 
                 CapacityResponse sync = api.GetServicesappointmentsv1capacity("SITE1", new DateOnly(2026, 12, 14));
                 CapacityResponse async = await api.GetServicesappointmentsv1capacityAsync("SITE1", new DateOnly(2026, 12, 14));

@@ -10,7 +10,7 @@ using CALVALIO.V5.Model;
 namespace CALVALIO.V5.Test.Model
 {
     /// <summary>
-    /// J40: the models' JSON in and out, the oneOf/anyOf wrappers and the validation rules.
+    /// The models' JSON in and out, the oneOf/anyOf wrappers and the validation rules.
     /// </summary>
     public class ModelJsonTests
     {
