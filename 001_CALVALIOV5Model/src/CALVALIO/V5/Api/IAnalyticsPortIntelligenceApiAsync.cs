@@ -30,28 +30,4 @@ namespace CALVALIO.V5.Api
         /// <returns>Task of ApiResponse (PortIntelligenceCollection)</returns>
         System.Threading.Tasks.Task<CALVALIO.V5.Client.ApiResponse<PortIntelligenceCollection>> GetPortIntelligenceWithHttpInfoAsync(string locodes, int operationIndex = 0, System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken));
     }
-
-    /// <summary>
-    /// Represents a collection of functions to interact with the API endpoints
-    /// </summary>
-    public interface IAnalyticsPortIntelligenceApiSync : CALVALIO.V5.Client.IApiAccessor
-    {
-        /// <summary>
-        /// Get port intelligence and best LOCODE equivalents for given locodes. 
-        /// </summary>
-        /// <exception cref="CALVALIO.V5.Client.ApiException">Thrown when fails to make API call</exception>
-        /// <param name="locodes">Enter the locode here</param>
-        /// <param name="operationIndex">Index associated with the operation.</param>
-        /// <returns>PortIntelligenceCollection</returns>
-        PortIntelligenceCollection GetPortIntelligence(string locodes, int operationIndex = 0);
-
-        /// <summary>
-        /// Get port intelligence and best LOCODE equivalents for given locodes. 
-        /// </summary>
-        /// <exception cref="CALVALIO.V5.Client.ApiException">Thrown when fails to make API call</exception>
-        /// <param name="locodes">Enter the locode here</param>
-        /// <param name="operationIndex">Index associated with the operation.</param>
-        /// <returns>ApiResponse of PortIntelligenceCollection</returns>
-        CALVALIO.V5.Client.ApiResponse<PortIntelligenceCollection> GetPortIntelligenceWithHttpInfo(string locodes, int operationIndex = 0);
-    }
 }
